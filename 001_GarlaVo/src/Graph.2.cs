@@ -18,37 +18,21 @@ namespace GarlaVo
 
         #region デバッグ用
 
-        /// <summary>
-        ///  デバッグ用
-        /// </summary>
-        public bool DebugMode { get; set; }
 
         #endregion
 
         #region 更新用参照
 
-        /// <summary>
-        /// 更新用参照
-        /// </summary>
-        public GraphSystemInfor MyGraphSystemInfor { get; set; }
 
         #endregion
 
         #region ボタンの背景色
 
-        /// <summary>
-        ///  ボタンの背景色
-        /// </summary>
-        public Color ButtonDefaultColor { get; set; }
 
         #endregion
 
         #region ヘッダのデバイス名を固定
 
-        /// <summary>
-        /// 表示用データテーブルのヘッダのデバイス名を固定するかのFlag
-        /// </summary>
-        public bool HeaderDeviceNameFix { get; set; }
 
         #endregion
 
@@ -56,16 +40,8 @@ namespace GarlaVo
 
         #region と横幅表示モード
 
-        /// <summary>
-        /// dgv　横幅表示モード　0:自動 1:全フィットする 2:固定
-        /// </summary>
-        public int DgvWitdhDispMode { get; set; }
 
 
-        /// <summary>
-        /// dgvの列の横幅表示値　
-        /// </summary>
-        public int[] DgvColomnsWidth { get; set; }
 
 
         /// <summary>
@@ -445,37 +421,37 @@ namespace GarlaVo
 
             DateTimePickerHoursModeOfDay.Value = new DateTime(chartInfor.SelectedDay);
 
-            if (chartInfor.StartTimes[(int)ChartInfor.LongDisplayMode.HoursAndMinutesDisp] < DateTimePickerHoursModeOfStart.MinDate.Ticks)
-                chartInfor.StartTimes[(int)ChartInfor.LongDisplayMode.HoursAndMinutesDisp] = DateTimePickerHoursModeOfStart.MinDate.Ticks;
-            if (chartInfor.StartTimes[(int)ChartInfor.LongDisplayMode.HoursAndMinutesDisp] > DateTimePickerHoursModeOfStart.MaxDate.Ticks)
-                chartInfor.StartTimes[(int)ChartInfor.LongDisplayMode.HoursAndMinutesDisp] = DateTimePickerHoursModeOfStart.MaxDate.Ticks;
+            if (chartInfor.StartTimes[ChartInfor.CHART_MODE.HOURS_MODE] < DateTimePickerHoursModeOfStart.MinDate.Ticks)
+                chartInfor.StartTimes[ChartInfor.CHART_MODE.HOURS_MODE] = DateTimePickerHoursModeOfStart.MinDate.Ticks;
+            if (chartInfor.StartTimes[ChartInfor.CHART_MODE.HOURS_MODE] > DateTimePickerHoursModeOfStart.MaxDate.Ticks)
+                chartInfor.StartTimes[ChartInfor.CHART_MODE.HOURS_MODE] = DateTimePickerHoursModeOfStart.MaxDate.Ticks;
 
-            DateTime timePickerHoursModeOfStart = new DateTime(chartInfor.StartTimes[(int)ChartInfor.LongDisplayMode.HoursAndMinutesDisp]);
+            DateTime timePickerHoursModeOfStart = new DateTime(chartInfor.StartTimes[ChartInfor.CHART_MODE.HOURS_MODE]);
             DateTimePickerHoursModeOfStart.Value = timePickerHoursModeOfStart;
 
-            if (chartInfor.EndTimes[(int)ChartInfor.LongDisplayMode.HoursAndMinutesDisp] < DateTimePickerHoursModeOfEnd.MinDate.Ticks)
-                chartInfor.EndTimes[(int)ChartInfor.LongDisplayMode.HoursAndMinutesDisp] = DateTimePickerHoursModeOfEnd.MinDate.Ticks;
-            if (chartInfor.EndTimes[(int)ChartInfor.LongDisplayMode.HoursAndMinutesDisp] > DateTimePickerHoursModeOfEnd.MaxDate.Ticks)
-                chartInfor.EndTimes[(int)ChartInfor.LongDisplayMode.HoursAndMinutesDisp] = DateTimePickerHoursModeOfEnd.MaxDate.Ticks;
+            if (chartInfor.EndTimes[ChartInfor.CHART_MODE.HOURS_MODE] < DateTimePickerHoursModeOfEnd.MinDate.Ticks)
+                chartInfor.EndTimes[ChartInfor.CHART_MODE.HOURS_MODE] = DateTimePickerHoursModeOfEnd.MinDate.Ticks;
+            if (chartInfor.EndTimes[ChartInfor.CHART_MODE.HOURS_MODE] > DateTimePickerHoursModeOfEnd.MaxDate.Ticks)
+                chartInfor.EndTimes[ChartInfor.CHART_MODE.HOURS_MODE] = DateTimePickerHoursModeOfEnd.MaxDate.Ticks;
 
-            DateTimePickerHoursModeOfEnd.Value = new DateTime(chartInfor.EndTimes[(int)ChartInfor.LongDisplayMode.HoursAndMinutesDisp]);
+            DateTimePickerHoursModeOfEnd.Value = new DateTime(chartInfor.EndTimes[ChartInfor.CHART_MODE.HOURS_MODE]);
             #endregion
 
             #region 日表示
 
-            if (chartInfor.StartTimes[(int)ChartInfor.LongDisplayMode.DayRangeDisp] < DateTimePickerDayModeStart.MinDate.Ticks)
-                chartInfor.StartTimes[(int)ChartInfor.LongDisplayMode.DayRangeDisp] = DateTimePickerDayModeStart.MinDate.Ticks;
-            if (chartInfor.StartTimes[(int)ChartInfor.LongDisplayMode.DayRangeDisp] > DateTimePickerDayModeStart.MaxDate.Ticks)
-                chartInfor.StartTimes[(int)ChartInfor.LongDisplayMode.DayRangeDisp] = DateTimePickerDayModeStart.MaxDate.Ticks;
+            if (chartInfor.StartTimes[ChartInfor.CHART_MODE.DAY_MODE] < DateTimePickerDayModeStart.MinDate.Ticks)
+                chartInfor.StartTimes[ChartInfor.CHART_MODE.DAY_MODE] = DateTimePickerDayModeStart.MinDate.Ticks;
+            if (chartInfor.StartTimes[ChartInfor.CHART_MODE.DAY_MODE] > DateTimePickerDayModeStart.MaxDate.Ticks)
+                chartInfor.StartTimes[ChartInfor.CHART_MODE.DAY_MODE] = DateTimePickerDayModeStart.MaxDate.Ticks;
 
-            DateTimePickerDayModeStart.Value = new DateTime(chartInfor.StartTimes[(int)ChartInfor.LongDisplayMode.DayRangeDisp]);
+            DateTimePickerDayModeStart.Value = new DateTime(chartInfor.StartTimes[ChartInfor.CHART_MODE.DAY_MODE]);
 
-            if (chartInfor.EndTimes[(int)ChartInfor.LongDisplayMode.DayRangeDisp] < DateTimePickerDayModeEnd.MinDate.Ticks)
-                chartInfor.EndTimes[(int)ChartInfor.LongDisplayMode.DayRangeDisp] = DateTimePickerDayModeEnd.MinDate.Ticks;
-            if (chartInfor.EndTimes[(int)ChartInfor.LongDisplayMode.DayRangeDisp] > DateTimePickerDayModeEnd.MaxDate.Ticks)
-                chartInfor.EndTimes[(int)ChartInfor.LongDisplayMode.DayRangeDisp] = DateTimePickerDayModeEnd.MaxDate.Ticks;
+            if (chartInfor.EndTimes[ChartInfor.CHART_MODE.DAY_MODE] < DateTimePickerDayModeEnd.MinDate.Ticks)
+                chartInfor.EndTimes[ChartInfor.CHART_MODE.DAY_MODE] = DateTimePickerDayModeEnd.MinDate.Ticks;
+            if (chartInfor.EndTimes[ChartInfor.CHART_MODE.DAY_MODE] > DateTimePickerDayModeEnd.MaxDate.Ticks)
+                chartInfor.EndTimes[ChartInfor.CHART_MODE.DAY_MODE] = DateTimePickerDayModeEnd.MaxDate.Ticks;
 
-            DateTimePickerDayModeEnd.Value = new DateTime(chartInfor.EndTimes[(int)ChartInfor.LongDisplayMode.DayRangeDisp]);
+            DateTimePickerDayModeEnd.Value = new DateTime(chartInfor.EndTimes[ChartInfor.CHART_MODE.DAY_MODE]);
 
             #endregion
 

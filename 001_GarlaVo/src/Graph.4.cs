@@ -88,7 +88,7 @@ namespace GarlaVo
 					}
 					else
 					{
-						this.DataGridView1[(int)DataGridCol.Alarm, indexGraphSettingList].Value = "";
+						this.DataGridView1[DGV_INDEX.CURSORS, indexGraphSettingList].Value = "";
 					}
 					
 					// When ValueUpdateCycle is false the live value is shown instead, and only
@@ -106,13 +106,13 @@ namespace GarlaVo
 					strunit = myProPerty.Unit;
 					lowerLimit = myProPerty.MakeText(graphSetting.LowAxis);
 					upperLimit = myProPerty.MakeText(graphSetting.HighAxis);
-					this.DataGridView1[(int)DataGridCol.NowR, indexGraphSettingList].Value = valueText;
-					this.DataGridView1[(int)DataGridCol.MinR, indexGraphSettingList].Value = minvalueText;
-					this.DataGridView1[(int)DataGridCol.MaxR, indexGraphSettingList].Value = maxvalueText;
-					this.DataGridView1[(int)DataGridCol.Ave, indexGraphSettingList].Value = averagevalueText;
-					this.DataGridView1[(int)DataGridCol.Scale, indexGraphSettingList].Value = lowerLimit;
-					this.DataGridView1[(int)DataGridCol.Scale2, indexGraphSettingList].Value = upperLimit;
-					this.DataGridView1[(int)DataGridCol.Unit, indexGraphSettingList].Value = strunit;
+					this.DataGridView1[DGV_INDEX.VALUE, indexGraphSettingList].Value = valueText;
+					this.DataGridView1[DGV_INDEX.MIN_VALUE, indexGraphSettingList].Value = minvalueText;
+					this.DataGridView1[DGV_INDEX.MAX_VALUE, indexGraphSettingList].Value = maxvalueText;
+					this.DataGridView1[DGV_INDEX.AVERAGE_VALUE, indexGraphSettingList].Value = averagevalueText;
+					this.DataGridView1[DGV_INDEX.LOW_LIMIT, indexGraphSettingList].Value = lowerLimit;
+					this.DataGridView1[DGV_INDEX.HIGH_LIMIT, indexGraphSettingList].Value = upperLimit;
+					this.DataGridView1[DGV_INDEX.UNIT, indexGraphSettingList].Value = strunit;
 				}
 				// Axis labels are rebuilt only when no other update is running, so label controls
 				// are not created and disposed twice in the same pass.
@@ -596,7 +596,7 @@ namespace GarlaVo
 		{
 			// A checkbox in the Disp column is committed as soon as the mouse is released, so
 			// CellValueChanged fires without the user leaving the cell.
-			if(e.ColumnIndex == (int)DataGridCol.Disp && e.RowIndex > -1)
+			if(e.ColumnIndex == DGV_INDEX.DISPLAY && e.RowIndex > -1)
 			{
 				DataGridView1.EndEdit();
 			}
@@ -609,7 +609,7 @@ namespace GarlaVo
 		private void DataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
 			DataGridView dataGridView = (DataGridView)sender;
-			if (e.ColumnIndex == (int)DataGridCol.Scale || e.ColumnIndex == (int)DataGridCol.Scale2)
+			if (e.ColumnIndex == DGV_INDEX.LOW_LIMIT || e.ColumnIndex == DGV_INDEX.HIGH_LIMIT)
 			{
 				// In keypad mode a Scale cell click opens the keypad dialog; in direct input mode
 				// typing is handled through EditingControlShowing.
@@ -639,7 +639,7 @@ namespace GarlaVo
 						highLimit = graphSetting.HighAxisLimit;
 						break;
 					}
-					if (e.ColumnIndex == (int)DataGridCol.Scale)
+					if (e.ColumnIndex == DGV_INDEX.LOW_LIMIT)
 					{
 						tenkeyDataInfor.CurrentValue = graphSetting.LowAxis;
 						tenkeyDataInfor.LowLimit = lowLimit;
@@ -675,13 +675,13 @@ namespace GarlaVo
 			if(e.ResultOk)
 			{
 				GraphChanelInfor graphChanelInfor = this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[e.dataInfor.Tag1];
-				if (e.dataInfor.Tag2 == (int)DataGridCol.Scale)
+				if (e.dataInfor.Tag2 == DGV_INDEX.LOW_LIMIT)
 				{
 					// The keypad result is stored unchanged; it is not checked again against the
 					// opposite axis value here.
 					graphChanelInfor.LowAxis = e.dataInfor.NewValue;
 				}
-				else if (e.dataInfor.Tag2 == (int)DataGridCol.Scale2)
+				else if (e.dataInfor.Tag2 == DGV_INDEX.HIGH_LIMIT)
 				{
 					graphChanelInfor.HighAxis = e.dataInfor.NewValue;
 				}
@@ -700,7 +700,7 @@ namespace GarlaVo
 				// reused between cells and would otherwise collect duplicate handlers or filter
 				// typing in columns that are not Scale columns.
 				dataGridViewTextBoxEditingControl.KeyPress -= new KeyPressEventHandler(this.dataGridViewTextBox_KeyPress);
-				if (dataGridView.CurrentCell.OwningColumn.Index == (int)DataGridCol.Scale || dataGridView.CurrentCell.OwningColumn.Index == (int)DataGridCol.Scale2)
+				if (dataGridView.CurrentCell.OwningColumn.Index == DGV_INDEX.LOW_LIMIT || dataGridView.CurrentCell.OwningColumn.Index == DGV_INDEX.HIGH_LIMIT)
 				{
 					if (this.DerectInput)
 					{
@@ -728,7 +728,7 @@ namespace GarlaVo
 		private void DataGridView1_CellEnter(object sender, DataGridViewCellEventArgs e)
 		{
 			DataGridView dataGridView = (DataGridView)sender;
-			if ((e.ColumnIndex == (int)DataGridCol.Device || e.ColumnIndex == (int)DataGridCol.Channel) && dataGridView.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn)
+			if ((e.ColumnIndex == DGV_INDEX.DEVICE_LIST || e.ColumnIndex == DGV_INDEX.CHANEL_LIST) && dataGridView.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn)
 			{
 				// F4 drops down the combo box list on entry, so a single click opens the choices.
 				SendKeys.Send("{F4}");
@@ -747,7 +747,7 @@ namespace GarlaVo
 					GraphChanelInfor graphSetting = this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[e.RowIndex];
 					switch (e.ColumnIndex)
 					{
-					case (int)DataGridCol.Device:
+					case DGV_INDEX.DEVICE_LIST:
 						{
 							DataGridViewComboBoxCell dataGridViewComboBoxCell = (DataGridViewComboBoxCell)dataGridView[e.ColumnIndex, e.RowIndex];
 							
@@ -764,7 +764,7 @@ namespace GarlaVo
 								graphSetting.DeviceSelected = 0;
 							}
 							
-							DataGridViewComboBoxCell dataGridViewComboBoxCell2 = (DataGridViewComboBoxCell)dataGridView[(int)DataGridCol.Channel, e.RowIndex];
+							DataGridViewComboBoxCell dataGridViewComboBoxCell2 = (DataGridViewComboBoxCell)dataGridView[DGV_INDEX.CHANEL_LIST, e.RowIndex];
 							// The old channel index is carried over to the new device when it is
 							// still in range; otherwise it falls back to 0.
 							int chanelSelected = graphSetting.ChanelSelected;
@@ -806,7 +806,7 @@ namespace GarlaVo
 							this.flgXMLFileSave = true; //auto save
 							break;
 						}
-					case (int)DataGridCol.Channel:
+					case DGV_INDEX.CHANEL_LIST:
 						{
 							DataGridViewComboBoxCell dataGridViewComboBoxCell3 = (DataGridViewComboBoxCell)dataGridView[e.ColumnIndex, e.RowIndex];
 							
@@ -834,16 +834,16 @@ namespace GarlaVo
 							}
 							break;
 						}
-					case (int)DataGridCol.Scale: //Axis
+					case DGV_INDEX.LOW_LIMIT: //Axis
 						{
 							if (dataGridView[e.ColumnIndex, e.RowIndex].Value == null)
 							{
 								break;
 							}
 							ChanelInfor myProperty3 = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelInforList[graphSetting.ChanelSelected];
-							if (this.IsNumeric(dataGridView[(int)DataGridCol.Scale, e.RowIndex].Value.ToString()))
+							if (this.IsNumeric(dataGridView[DGV_INDEX.LOW_LIMIT, e.RowIndex].Value.ToString()))
 							{
-								double num6 = Convert.ToDouble(dataGridView[(int)DataGridCol.Scale, e.RowIndex].Value);
+								double num6 = Convert.ToDouble(dataGridView[DGV_INDEX.LOW_LIMIT, e.RowIndex].Value);
 								double highAxis = graphSetting.HighAxis;
 								double lowAxisLimit;
 								switch (this.GraphLimitMode)
@@ -875,20 +875,20 @@ namespace GarlaVo
 							{
 								// Text that is not a number is replaced straight away by the
 								// stored value.
-								dataGridView[(int)DataGridCol.Scale, e.RowIndex].Value = myProperty3.MakeText(graphSetting.LowAxis);
+								dataGridView[DGV_INDEX.LOW_LIMIT, e.RowIndex].Value = myProperty3.MakeText(graphSetting.LowAxis);
 							}
 							break;
 						}
-					case (int)DataGridCol.Scale2: //Axis2
+					case DGV_INDEX.HIGH_LIMIT: //Axis2
 						{
 							if (dataGridView[e.ColumnIndex, e.RowIndex].Value == null)
 							{
 								break;
 							}
 							ChanelInfor myProperty4 = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelInforList[graphSetting.ChanelSelected];
-							if (this.IsNumeric(dataGridView[(int)DataGridCol.Scale2, e.RowIndex].Value.ToString()))
+							if (this.IsNumeric(dataGridView[DGV_INDEX.HIGH_LIMIT, e.RowIndex].Value.ToString()))
 							{
-								double num6 = Convert.ToDouble(dataGridView[(int)DataGridCol.Scale2, e.RowIndex].Value);
+								double num6 = Convert.ToDouble(dataGridView[DGV_INDEX.HIGH_LIMIT, e.RowIndex].Value);
 								double lowAxis = graphSetting.LowAxis;
 								double highAxisLimit;
 								switch (this.GraphLimitMode)
@@ -914,11 +914,11 @@ namespace GarlaVo
 							}
 							else
 							{
-								dataGridView[(int)DataGridCol.Scale2, e.RowIndex].Value = myProperty4.MakeText(graphSetting.HighAxis);
+								dataGridView[DGV_INDEX.HIGH_LIMIT, e.RowIndex].Value = myProperty4.MakeText(graphSetting.HighAxis);
 							}
 							break;
 						}
-					case (int)DataGridCol.Disp:
+					case DGV_INDEX.DISPLAY:
 						{
 							this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[e.RowIndex].DisplayEnable = (bool)dataGridView[e.ColumnIndex, e.RowIndex].Value;
 
@@ -942,7 +942,7 @@ namespace GarlaVo
 			DataGridView dataGridView = (DataGridView)sender;
 			if (dataGridView.IsCurrentCellDirty)
 			{
-				if (dataGridView.CurrentCell.ColumnIndex == (int)DataGridCol.Device || dataGridView.CurrentCell.ColumnIndex == (int)DataGridCol.Channel)
+				if (dataGridView.CurrentCell.ColumnIndex == DGV_INDEX.DEVICE_LIST || dataGridView.CurrentCell.ColumnIndex == DGV_INDEX.CHANEL_LIST)
 				{
 					// Device and Channel combo edits are committed at once, so CellValueChanged
 					// runs on selection rather than when the cell loses focus.

@@ -82,61 +82,6 @@ namespace GarlaVo
         private List<ControlPositionType> _uctF4;
         public int[] DgvColomnsNewWidth;
 
-        // Controls
-        private System.Windows.Forms.GroupBox groupBoxMainGraph;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        internal System.Windows.Forms.DataGridView DataGridView1;
-        internal System.Windows.Forms.ComboBox comboBoxChartMode;
-        internal System.Windows.Forms.Button buttonHoursModeOfDayDown;
-        internal System.Windows.Forms.DateTimePicker DateTimePickerDayModeEnd;
-        internal System.Windows.Forms.Button buttonHoursModeOfDayUp;
-        internal System.Windows.Forms.DateTimePicker DateTimePickerDayModeStart;
-        internal System.Windows.Forms.DateTimePicker DateTimePickerHoursModeOfDay;
-        private System.Windows.Forms.GroupBox groupBox1;
-        internal System.Windows.Forms.Button buttonChartTimeSettings;
-        internal System.Windows.Forms.Button buttonChartSettings;
-        internal System.Windows.Forms.Button buttonCursorsDisplay;
-        internal System.Windows.Forms.GroupBox groupBoxChartSettings;
-        internal System.Windows.Forms.ComboBox comboBoxPenWidth;
-        internal System.Windows.Forms.ComboBox comboBoxXaxisGrids;
-        internal System.Windows.Forms.ComboBox comboBoxAxisDisplay;
-        internal System.Windows.Forms.Label LabelXaxisGrids;
-        internal System.Windows.Forms.Label LabelAxisDisplay;
-        internal System.Windows.Forms.Label LabelPenWidth;
-        private System.Windows.Forms.Timer timer1UpdateUI;
-        private System.Windows.Forms.GroupBox groupBoxChartTimeSettingsHours;
-        private System.Windows.Forms.Label uiTxtLabelChartTimeSettingTo;
-        private System.Windows.Forms.Label labelChartTimeSettingHours;
-        private System.Windows.Forms.Label labelChartTimeSettingDay;
-        private System.Windows.Forms.GroupBox groupBoxChartTimeSettingsDay;
-        private System.Windows.Forms.Label labelChartTimeSettingEndDay;
-        private System.Windows.Forms.Label labelChartTimeSettingStartDay;
-        internal System.Windows.Forms.DateTimePicker DateTimePickerHoursModeOfStart;
-        internal System.Windows.Forms.DateTimePicker DateTimePickerHoursModeOfEnd;
-        internal System.Windows.Forms.GroupBox groupBoxCursors;
-        internal System.Windows.Forms.ComboBox comboBoxYaxisGrids;
-        internal System.Windows.Forms.Label LabelYaxisGrids;
-        internal System.Windows.Forms.DateTimePicker DateTimePickerAutoModeOfHours;
-        internal System.Windows.Forms.Label labelYaxisPointDisplay;
-        internal System.Windows.Forms.Label labelXaxisPointDisplay;
-        internal System.Windows.Forms.Label labelYaxisPoint;
-        internal System.Windows.Forms.Label labelXaxisPoint;
-        private System.Windows.Forms.Label labelXAxisUnit;
-        private System.Windows.Forms.Label labelLeftAxisUnit;
-        private System.Windows.Forms.Label labelRightAxisUnit;
-        private System.Windows.Forms.Label labelHoursModeOfDay;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button buttonChartTimeSettingClose;
-        private System.Windows.Forms.Button buttonCharSettingClose;
-        private System.Windows.Forms.Label lblcurziku;
-        internal System.Windows.Forms.ComboBox comboBoxSamplingTime;
-        internal System.Windows.Forms.Label labelSamplingTimeUnit;
-        private System.Windows.Forms.GroupBox groupBoxChartTimeSetting;
-        private System.Windows.Forms.Label labelChartMode;
-        private System.Windows.Forms.Label labelSamplingTime;
-        private System.Windows.Forms.Label labelChartTime;
-
         bool debugMode;
         bool valueUpdateCycle;
         bool[] dgvColomnsDisable;
@@ -175,9 +120,6 @@ namespace GarlaVo
         private bool _bLogErrorFlag = false;
         private Int64 Logging_Count = 0;
         //---------04.15
-
-        // Komponenten des Windows Forms-Designers erfordern dies.
-        private System.ComponentModel.IContainer components = null;
 
         public Graph()
         {
@@ -455,7 +397,7 @@ namespace GarlaVo
                             deviceDispList[aa].Name = name;
                         for (int i = 0; i < DataGridView1.RowCount; i++)
                         {
-                            DataGridViewComboBoxCell ddlcell = (DataGridViewComboBoxCell)this.DataGridView1[(int)DgvColomns.Device, i];
+                            DataGridViewComboBoxCell ddlcell = (DataGridViewComboBoxCell)this.DataGridView1[DGV_INDEX.DEVICE_LIST, i];
                             if (ddlcell.Items != null)
                                 if (aa < ddlcell.Items.Count)
                                     if (ddlcell.Value != null)
