@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using GarlaVo;
 
 namespace DORVEREN
 {
@@ -525,7 +526,7 @@ namespace DORVEREN
         /// <param name="hundredDigit">百の位</param>
         /// <param name="tensDigit">十の位</param>
         /// <returns>キー文字列</returns>
-        public static string GetDicKey(int nEqNo, ushort sznCom, int hundredDigit, int tensDigit)
+        public static string GetDicKey(int nEqNo, ushort sznCom, int hundredDigit = 0, int tensDigit = 0)
         {
             // Key layout is controller:item:hundreds:tens, for example (3, 72, 1, 0) gives
             // "03:0072:1:0"; every reader and writer of DataRD must build keys the same way.

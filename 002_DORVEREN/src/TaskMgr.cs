@@ -424,6 +424,7 @@ namespace DORVEREN
                     PCA1Com.Port = Port;
                 }
                 PCA1Com.PortClose();
+                ComPortOpen = false;
                 ComPortHandle = true;
             }
             catch (Exception exp)
@@ -1172,7 +1173,7 @@ namespace DORVEREN
 
         #region Dictionary表示用
 
-        public String MakeText(int nEqNo, UInt16 nCom, int szhundredsDigit, int sztensDigit)
+        public String MakeText(int nEqNo, UInt16 nCom, int szhundredsDigit = 0, int sztensDigit = 0)
         {
             String sBuf = null;
             Int16 szDigit = 0;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
+using GarlaVo;
 
 namespace DORVEREN
 {
@@ -257,8 +258,8 @@ namespace DORVEREN
             bty.Name = "column" + Convert.ToString(15);
             bty.Visible = true;//TRUEがデフォルト
             bty.Width = 50;//カラム幅
-            col.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
-            col.SortMode = DataGridViewColumnSortMode.NotSortable;
+            bty.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
+            bty.SortMode = DataGridViewColumnSortMode.NotSortable;
             dataGridView1.Columns.Add(bty);
 
             //ボタン列16：RUN
@@ -269,7 +270,7 @@ namespace DORVEREN
             bty.Name = "column" + Convert.ToString(16);
             bty.Visible = true;//TRUEがデフォルト
             bty.Width = 60;//カラム幅
-            col.SortMode = DataGridViewColumnSortMode.NotSortable;
+            bty.SortMode = DataGridViewColumnSortMode.NotSortable;
             dataGridView1.Columns.Add(bty);
 
             //ボタン列17：STOP
@@ -280,7 +281,7 @@ namespace DORVEREN
             bty.Name = "column" + Convert.ToString(17);
             bty.Visible = true;//TRUEがデフォルト
             bty.Width = 60;//カラム幅
-            col.SortMode = DataGridViewColumnSortMode.NotSortable;
+            bty.SortMode = DataGridViewColumnSortMode.NotSortable;
             dataGridView1.Columns.Add(bty);
 
             //セルの中央

@@ -19,7 +19,7 @@ namespace DORVEREN.Tests
             Assert.False(info.CheckRange("-11"));
             Assert.False(info.CheckRange("1.25"));
 
-            using (var graph = new Graph())
+            using (var graph = new GarlaVo.Graph())
             using (var tenkey = new Tenkey(graph, info))
             {
                 double got = double.NaN;
@@ -38,7 +38,7 @@ namespace DORVEREN.Tests
         [Fact]
         public void GraphLogsSampleToDailyCsv()
         {
-            using (var graph = new Graph())
+            using (var graph = new GarlaVo.Graph())
             {
                 var para = graph.MyGraphSystemInfor.MySystemParamater;
                 var device = new DeviceInfor("Unit1");
