@@ -356,7 +356,7 @@ namespace GarlaVo
             else
             {
                 timer1UpdateUI.Stop();
-                timer1UpdateUI.Stop();
+                timerUpdate.Enabled = false;
                 flgChartRunning = false;
                 StartLogging(false);
                 StartReadLogData(false);
@@ -752,6 +752,8 @@ namespace GarlaVo
 
         private void Graph_Load(object sender, EventArgs e)
         {
+            if (this.ParentForm != null)
+                this.ParentForm.FormClosing += new FormClosingEventHandler(ParentForm_FormClosing);
         }
 
         private void ParentForm_FormClosing(object sender, FormClosingEventArgs e)

@@ -32,6 +32,7 @@ namespace DORVEREN
             this.tabOne = new System.Windows.Forms.TabPage();
             this.tabChart = new System.Windows.Forms.TabPage();
             this.tabMultiChannel1 = new DORVEREN.tabMultiChannel();
+            this.tabSingleChannel1 = new DORVEREN.tabSingleChannel();
             this.graph1 = new GarlaVo.Graph();
             this.tmRefresh = new System.Windows.Forms.Timer(this.components);
             this.menuStrip1.SuspendLayout();
@@ -73,6 +74,7 @@ namespace DORVEREN
             // 
             // tabOne
             // 
+            this.tabOne.Controls.Add(this.tabSingleChannel1);
             this.tabOne.Name = "tabOne";
             this.tabOne.Text = Properties.Resources.Main_020_tabOne;
             // 
@@ -86,6 +88,11 @@ namespace DORVEREN
             // 
             this.tabMultiChannel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabMultiChannel1.Name = "tabMultiChannel1";
+            // 
+            // tabSingleChannel1
+            // 
+            this.tabSingleChannel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabSingleChannel1.Name = "tabSingleChannel1";
             // 
             // graph1
             // 
@@ -126,6 +133,7 @@ namespace DORVEREN
         private System.Windows.Forms.TabPage tabOne;
         private System.Windows.Forms.TabPage tabChart;
         private DORVEREN.tabMultiChannel tabMultiChannel1;
+        private DORVEREN.tabSingleChannel tabSingleChannel1;
         private GarlaVo.Graph graph1;
         private System.Windows.Forms.Timer tmRefresh;
     }

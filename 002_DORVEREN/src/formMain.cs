@@ -28,6 +28,8 @@ namespace DORVEREN
         {
             tabMultiChannel1.InitializeProc(_task);
             tabMultiChannel1.LoadProc();
+            tabSingleChannel1.InitializeProc(_task);
+            tabSingleChannel1.LoadProc();
             StartChart();
             tmRefresh.Start();
         }
@@ -94,6 +96,7 @@ namespace DORVEREN
         private void tmRefresh_Tick(object sender, EventArgs e)
         {
             tabMultiChannel1.RefreshScreen();
+            tabSingleChannel1.RefreshScreen();
         }
 
         private void mnuEnd_Click(object sender, EventArgs e)
@@ -107,6 +110,7 @@ namespace DORVEREN
             _task.ForceEnd = true;
             graph1.StartChart(false);
             tabMultiChannel1.EndProc();
+            tabSingleChannel1.EndProc();
             _task.Monitor_end();
         }
     }

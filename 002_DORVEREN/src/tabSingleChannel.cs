@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using GarlaVo;
 using System.Reflection;
 using System.Threading;
 
@@ -1906,7 +1907,7 @@ namespace DORVEREN
                     _task.ThreadReadStart(sel, _task.GetItemList(EListType._OnlineRD, 0), true);
 
                     //リードを待つ
-                    while (_task.ThreadReadState == EThreadState.Finish)
+                    while (_task.ThreadReadState == EThreadState.Processing)
                     {
                         Thread.Sleep(100);
                         // DoEvents keeps the window painting while waiting, so other UI events can
@@ -2044,7 +2045,7 @@ namespace DORVEREN
 					//バイナリ値
 					strBinary,
 					true);
-				if(stat == Ecst.CST_NORMAL){
+				if(stat == Ecst._OK){
 					if(before != _task.setChange){
 						System.Console.WriteLine("Error::::::::::" + _task.setChange);
 						System.Console.WriteLine("Error::::::::::" + _task.setChange);

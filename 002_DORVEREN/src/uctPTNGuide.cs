@@ -5,6 +5,7 @@ using System.Linq;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using GarlaVo;
 
 namespace DORVEREN
 {
