@@ -85,9 +85,17 @@ namespace DORVEREN
                     _task.Mon3_StateFlag[nEqNo].IntData = _task.DataRD[Common.GetDicKey(nEqNo, 0xA8)];
                     _task.A1Flag[nEqNo].IntData = _task.DataRD[Common.GetDicKey(nEqNo, 171)];
                     _task.A2Flag[nEqNo].IntData = _task.DataRD[Common.GetDicKey(nEqNo, 172)];
-                    _task.AlarmCheck(nEqNo);
-                    _task.ATEndCheck(nEqNo);
-                    _task.KeyOperationCheck(nEqNo);
+                    try
+                    {
+                        _task.AlarmCheck(nEqNo);
+                        _task.ATEndCheck(nEqNo);
+                        _task.KeyOperationCheck(nEqNo);
+                    }
+                    catch (Exception ex)
+                    {
+                        // 表にないキー操作コードなどで定期読み出しを止めない
+                        Console.WriteLine("ThreadRegularReading: " + ex.Message);
+                    }
                 }
                 SetChartValue(nEqNo, bOK);
             }
