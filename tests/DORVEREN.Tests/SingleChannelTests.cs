@@ -1,0 +1,138 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DORVEREN;
+using Xunit;
+
+namespace DORVEREN.Tests
+{
+    public class SingleChannelTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void OperationButtonsWriteTheirItemsToTheSelectedUnit()
+        {
+            using (var t = new StartedTask(polling: true))
+            using (var form = new Form { ClientSize = new Size(1000, 600) })
+            {
+                var tab = new tabSingleChannel { Dock = DockStyle.Fill };
+                form.Controls.Add(tab);
+                form.Show();
+                tab.InitializeProc(t.Task);
+                tab.LoadProc();
+                Func<int, bool> state = bit => StartTests.WaitFor(() => t.Task.Mon3_StateFlag[1].BitONCheck(bit));
+
+                Find<Button>(tab, "btnRUN").PerformClick();
+                Assert.Equal(1, t.Read(1, 0x42));
+                Assert.True(state(0x0008));
+                tab.RefreshScreen();
+                Find<Button>(tab, "btnHOLD").PerformClick();
+                Assert.Equal(1, t.Read(1, 0x43));
+                Find<Button>(tab, "btnADV").PerformClick();
+                Assert.Equal(1, t.Read(1, 0x44));
+                Find<Button>(tab, "btnBADV").PerformClick();
+                Assert.Equal(1, t.Read(1, 0x45));
+                Find<Button>(tab, "btnAT").PerformClick();
+                Assert.Equal(1, t.Read(1, 0x0E));
+                Find<Button>(tab, "btnAT").PerformClick();
+                Assert.Equal(0, t.Read(1, 0x0E));
+                Find<Button>(tab, "btnSTOP").PerformClick();
+                Assert.Equal(0, t.Read(1, 0x42));
+                Assert.True(StartTests.WaitFor(() => t.Task.Mon3_StateFlag[1].BitOFFCheck(0x0008)));
+                tab.RefreshScreen();
+                Find<Button>(tab, "btnAUTO").PerformClick();
+                Assert.Equal(1, t.Read(1, 0x0B));
+
+                // manual output: the value is sent by the timer while the unit is in MAN
+                Assert.True(state(0x0002));
+                tab.RefreshScreen();
+                Find<NumericUpDown>(tab, "numMV").Value = 12.5m;
+                Assert.True(StartTests.WaitFor(() => t.Read(1, 12) == 125));
+            }
+        }
+
+        [Fact]
+        public void SelectingAnUnreadUnitReadsItsSettings()
+        {
+            using (var t = new StartedTask())
+            using (var form = new Form { ClientSize = new Size(1000, 600) })
+            {
+                var tab = new tabSingleChannel { Dock = DockStyle.Fill };
+                form.Controls.Add(tab);
+                form.Show();
+                tab.InitializeProc(t.Task);
+                tab.LoadProc();
+                Assert.Equal(1370, t.Task.DataRD[Common.GetDicKey(2, 39)]);
+                Find<ComboBox>(tab, "cmbEqName").SelectedIndex = 1;
+                Assert.Equal(2, t.Task.OCK.MainSelectEqNo);
+                Assert.True(t.Task.ReadStat[2]);
+                Assert.Equal(ERDFs._PCA1File, t.Task.RDFStat[2]);
+                Assert.Equal(1200, t.Task.DataRD[Common.GetDicKey(2, 39)]);
+                Assert.Equal(900, t.Task.DataRD[Common.GetDicKey(2, 151)]);
+            }
+        }
+
+        [Fact]
+        public void SettingDialogWritesInRangeValuesOnly()
+        {
+            using (var t = new StartedTask())
+            using (var dlg = new formSettingDisp(t.Task))
+            {
+                dlg.DispMode = formSettingDisp.EDispMode.VALUE;
+                dlg.EqNo = 1;
+                dlg.nCom = 0x3f;
+                dlg.CurrentValue = 0;
+                dlg.Show();
+                short value;
+                Assert.False(dlg.CheckValue("16", out value));
+                Assert.False(dlg.CheckValue("2.5", out value));
+                Assert.False(dlg.CheckValue("x", out value));
+                Find<TextBox>(dlg, "TextSetDisp").Text = "7";
+                Find<Button>(dlg, "cmdOk").PerformClick();
+                Assert.Equal(DialogResult.OK, dlg.DialogResult);
+                Assert.Equal(7, t.Read(1, 0x3f));
+            }
+        }
+
+        [Fact]
+        public void AlarmBitOnAUnitAddsOneHistoryLine()
+        {
+            string file = Path.Combine(Application.StartupPath, Common.HISTORY_FOLDER, AlarmHistory.HISTORY_FILE);
+            using (var t = new StartedTask(polling: true))
+            {
+                int before = File.Exists(file) ? File.ReadAllLines(file).Length : 0;
+                Assert.Equal(Ecst._OK, t.Task.Sendcomm.OneItemWrite(2, 0xA6, 0, 0, 0, "0004", false));
+                Assert.True(StartTests.WaitFor(() => File.Exists(file) && File.ReadAllLines(file).Length > before));
+                StartTests.WaitFor(() => false, 1500);
+                string[] added = File.ReadAllLines(file).Skip(before).ToArray();
+                Assert.Single(added);
+                Assert.EndsWith(",CH02,Event 1 ON", added[0]);
+            }
+        }
+
+        [Fact]
+        public void BlinkAlternatesAndStopsOnTheOffColours()
+        {
+            using (var form = new Form())
+            {
+                var button = new BlinkButton { BlinkOnBackColor = Color.Yellow, BlinkOffBackColor = Color.Blue, Interval = 100 };
+                form.Controls.Add(button);
+                form.Show();
+                button.Blink(true);
+                Assert.Equal(Color.Yellow, button.BackColor);
+                Assert.True(StartTests.WaitFor(() => button.BackColor == Color.Blue, 2000));
+                Assert.True(StartTests.WaitFor(() => button.BackColor == Color.Yellow, 2000));
+                button.Blink(false);
+                Assert.Equal(Color.Blue, button.BackColor);
+                StartTests.WaitFor(() => false, 300);
+                Assert.Equal(Color.Blue, button.BackColor);
+            }
+        }
+    }
+}
