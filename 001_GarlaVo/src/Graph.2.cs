@@ -365,7 +365,7 @@ namespace GarlaVo
                 comboBoxSamplingTime.SelectedIndex = 0;
                 // SampleTime is overwritten with the fallback so the stored setting matches what
                 // is shown.
-                chartInfor.SampleTime = Convert.ToInt32(comboBoxSamplingTime.SelectedValue);
+                chartInfor.SampleTime = Convert.ToInt32(comboBoxSamplingTime.SelectedItem);
             }
             #endregion
 

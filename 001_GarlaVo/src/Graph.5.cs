@@ -73,7 +73,7 @@ namespace GarlaVo
                     foreach (Control ctrl1 in ctrl.Controls)
                     {
                         _uctF1.Add(CreateControlPos(ctrl1));
-                        if (ctrl is UserControl)
+                        if (ctrl1 is UserControl)
                         {
                             continue;
                         }

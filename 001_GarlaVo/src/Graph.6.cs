@@ -276,6 +276,7 @@ namespace GarlaVo
             this.comboBoxSamplingTime.SelectionLength = 0;
             this.comboBoxXaxisGrids.SelectionLength = 0;
             this.comboBoxYaxisGrids.SelectionLength = 0;
+            this.ResumeLayout();
         }
 
         /// <summary>

@@ -444,8 +444,6 @@ namespace GarlaVo
                         e.Handled = true;
                         break;
 
-                    case (char)Keys.Left:
-                    case (char)Keys.Right:
                     // The decimal point is allowed through from the keyboard without the
                     // single-point and DecimalPoint checks the on-screen button uses.
                     case '.':
