@@ -532,5 +532,34 @@ namespace DORVEREN
             // "03:0072:1:0"; every reader and writer of DataRD must build keys the same way.
             return string.Format("{0:00}:{1:0000}:{2:0}:{3:0}", nEqNo, sznCom, hundredDigit, tensDigit);
         }
+
+        /// <summary>
+        /// 設定画面に表示しているデータ（コントローラ・ファイル・コピー・なし）
+        /// </summary>
+        public static Dictionary<string, short> GetShownData(TaskMgr task, int nEqNo)
+        {
+            switch (task.RDFStat[nEqNo])
+            {
+                case ERDFs._ReadFile: return task.DataRead;
+                case ERDFs._CopyData: return task.DataCopy;
+                case ERDFs._NoneFile: return task.DataDefaut;
+                default: return task.DataRD;
+            }
+        }
+
+        /// <summary>
+        /// 1台分の全項目の設定値をコピーする
+        /// </summary>
+        public static void CopyUnitData(TaskMgr task, Dictionary<string, short> src, int nSrcEqNo, Dictionary<string, short> dst, int nDstEqNo)
+        {
+            foreach (ComRWInf item in task.GetItemList(EListType._AllRD))
+            {
+                for (ushort n = 0; n <= item.DataNo; n++)
+                {
+                    ushort nCom = (ushort)(item.nCom + n);
+                    dst[GetDicKey(nDstEqNo, nCom, item.hundredsDigit, item.tensDigit)] = src[GetDicKey(nSrcEqNo, nCom, item.hundredsDigit, item.tensDigit)];
+                }
+            }
+        }
     }
 }

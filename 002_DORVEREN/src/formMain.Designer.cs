@@ -27,6 +27,8 @@ namespace DORVEREN
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.mnu_File = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEnd = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_Set = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSetting = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabMulti = new System.Windows.Forms.TabPage();
             this.tabOne = new System.Windows.Forms.TabPage();
@@ -42,7 +44,8 @@ namespace DORVEREN
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnu_File});
+            this.mnu_File,
+            this.mnu_Set});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // mnu_File
@@ -57,6 +60,19 @@ namespace DORVEREN
             this.mnuEnd.Name = "mnuEnd";
             this.mnuEnd.Text = Properties.Resources.Main_003_EndEToolStripMenuItem;
             this.mnuEnd.Click += new System.EventHandler(this.mnuEnd_Click);
+            // 
+            // mnu_Set
+            // 
+            this.mnu_Set.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuSetting});
+            this.mnu_Set.Name = "mnu_Set";
+            this.mnu_Set.Text = Properties.Resources.Main_004_mnu_Set;
+            // 
+            // mnuSetting
+            // 
+            this.mnuSetting.Name = "mnuSetting";
+            this.mnuSetting.Text = Properties.Resources.Main_006_mnuSetting;
+            this.mnuSetting.Click += new System.EventHandler(this.mnuSetting_Click);
             // 
             // tabControl1
             // 
@@ -128,6 +144,8 @@ namespace DORVEREN
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mnu_File;
         private System.Windows.Forms.ToolStripMenuItem mnuEnd;
+        private System.Windows.Forms.ToolStripMenuItem mnu_Set;
+        private System.Windows.Forms.ToolStripMenuItem mnuSetting;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabMulti;
         private System.Windows.Forms.TabPage tabOne;

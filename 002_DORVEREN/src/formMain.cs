@@ -13,6 +13,8 @@ namespace DORVEREN
     {
         //タスク管理
         private TaskMgr _task;
+        //設定画面
+        private formSubDisp_Set_New _subDisp;
 
         public formMain()
         {
@@ -31,6 +33,7 @@ namespace DORVEREN
             tabSingleChannel1.InitializeProc(_task);
             tabSingleChannel1.LoadProc();
             StartChart();
+            _subDisp = new formSubDisp_Set_New(_task);
             tmRefresh.Start();
         }
 
@@ -99,6 +102,15 @@ namespace DORVEREN
             tabSingleChannel1.RefreshScreen();
         }
 
+        private void mnuSetting_Click(object sender, EventArgs e)
+        {
+            if (!_subDisp.Visible)
+            {
+                _subDisp.LoadProc();
+                _subDisp.Show(this);
+            }
+        }
+
         private void mnuEnd_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -107,6 +119,8 @@ namespace DORVEREN
         private void formMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             tmRefresh.Stop();
+            _subDisp.EndFlag = true;
+            _subDisp.Close();
             _task.ForceEnd = true;
             graph1.StartChart(false);
             tabMultiChannel1.EndProc();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Resources;
 using DORVEREN.Properties;
 using System.Reflection;
-using GarlaVo100;
+using GarlaVo;
 
 namespace DORVEREN
 {
@@ -80,7 +80,7 @@ namespace DORVEREN
                     _task.ThreadReadStart(eqno, _task.GetItemList(EListType._OnlineRD), true);
                     // Waits for the read thread while still pumping messages every 100 ms, so the
                     // form keeps painting and timers keep ticking until the state leaves Nodone.
-                    while (_task.ThreadReadState == EThreadState.Nodone)
+                    while (_task.ThreadReadState == EThreadState.Processing)
                     {
                         System.Threading.Thread.Sleep(100);
                         System.Windows.Forms.Application.DoEvents();

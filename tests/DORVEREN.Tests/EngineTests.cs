@@ -14,12 +14,26 @@ namespace DORVEREN.Tests
 
         public StartedTask(bool polling = false)
         {
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            PrepareProgramFolder();
             Task = new TaskMgr();
             Task.SystemXML.Paramater.MaxConnect = 3;
             formMain.StartTask(Task);
             if (!polling)
                 Task.ThreadRegularReadingEnd();
+        }
+
+        /// <summary>
+        /// The test host's folder stands for the program folder: the program reads Image/ from
+        /// there and DadrPCA1.dat from the current folder.
+        /// </summary>
+        public static void PrepareProgramFolder()
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.SetCurrentDirectory(bin);
+            string image = Path.Combine(System.Windows.Forms.Application.StartupPath, "Image");
+            Directory.CreateDirectory(image);
+            foreach (string file in Directory.GetFiles(Path.Combine(bin, "Image")))
+                File.Copy(file, Path.Combine(image, Path.GetFileName(file)), true);
         }
 
         public short Read(int eq, ushort nCom)

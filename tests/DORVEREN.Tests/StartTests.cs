@@ -62,7 +62,7 @@ namespace DORVEREN.Tests
         [Fact]
         public void MainWindowLogsPolledSamplesToTheChartCsv()
         {
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            StartedTask.PrepareProgramFolder();
             DateTime now = DateTime.Now;
             string file = Path.Combine(Application.StartupPath, "Logging", now.Year.ToString(), now.Month.ToString(),
                 string.Format("{0}_{1}_{2}.csv", now.Year, now.Month, now.Day));
