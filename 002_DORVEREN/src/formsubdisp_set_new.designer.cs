@@ -556,7 +556,6 @@ namespace DORVEREN
             this.PT_cmbPTN.Location = new System.Drawing.Point(70, 8);
             this.PT_cmbPTN.Name = "PT_cmbPTN";
             this.PT_cmbPTN.Size = new System.Drawing.Size(120, 24);
-            this.PT_cmbPTN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // Label3
             // 
@@ -569,7 +568,6 @@ namespace DORVEREN
             this.PT_cmbPTL.Location = new System.Drawing.Point(270, 8);
             this.PT_cmbPTL.Name = "PT_cmbPTL";
             this.PT_cmbPTL.Size = new System.Drawing.Size(120, 24);
-            this.PT_cmbPTL.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // PT_lblRepeatName
             // 
@@ -993,7 +991,6 @@ namespace DORVEREN
             this.AT_cmbA1.Location = new System.Drawing.Point(225, 22);
             this.AT_cmbA1.Name = "AT_cmbA1";
             this.AT_cmbA1.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbA1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_HYSA1Name
             // 
@@ -1036,7 +1033,6 @@ namespace DORVEREN
             this.AT_cmbReiziA1.Location = new System.Drawing.Point(225, 112);
             this.AT_cmbReiziA1.Name = "AT_cmbReiziA1";
             this.AT_cmbReiziA1.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbReiziA1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // grbEVT2
             // 
@@ -1064,7 +1060,6 @@ namespace DORVEREN
             this.AT_cmbA2.Location = new System.Drawing.Point(225, 22);
             this.AT_cmbA2.Name = "AT_cmbA2";
             this.AT_cmbA2.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbA2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_HYSA2Name
             // 
@@ -1107,7 +1102,6 @@ namespace DORVEREN
             this.AT_cmbReiziA2.Location = new System.Drawing.Point(225, 112);
             this.AT_cmbReiziA2.Name = "AT_cmbReiziA2";
             this.AT_cmbReiziA2.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbReiziA2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // grbEVT3
             // 
@@ -1135,7 +1129,6 @@ namespace DORVEREN
             this.AT_cmbA3.Location = new System.Drawing.Point(225, 22);
             this.AT_cmbA3.Name = "AT_cmbA3";
             this.AT_cmbA3.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbA3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_HYSA3Name
             // 
@@ -1178,7 +1171,6 @@ namespace DORVEREN
             this.AT_cmbReiziA3.Location = new System.Drawing.Point(225, 112);
             this.AT_cmbReiziA3.Name = "AT_cmbReiziA3";
             this.AT_cmbReiziA3.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbReiziA3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // grbEVT4
             // 
@@ -1206,7 +1198,6 @@ namespace DORVEREN
             this.AT_cmbA4.Location = new System.Drawing.Point(225, 22);
             this.AT_cmbA4.Name = "AT_cmbA4";
             this.AT_cmbA4.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbA4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_HYSA4Name
             // 
@@ -1249,7 +1240,6 @@ namespace DORVEREN
             this.AT_cmbReiziA4.Location = new System.Drawing.Point(225, 112);
             this.AT_cmbReiziA4.Name = "AT_cmbReiziA4";
             this.AT_cmbReiziA4.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbReiziA4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // grbLoopAlarm
             // 
@@ -1322,7 +1312,6 @@ namespace DORVEREN
             this.AT_cmbInput.Location = new System.Drawing.Point(225, 22);
             this.AT_cmbInput.Name = "AT_cmbInput";
             this.AT_cmbInput.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbInput.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_SCLHName
             // 
@@ -1365,7 +1354,6 @@ namespace DORVEREN
             this.AT_DP.Location = new System.Drawing.Point(225, 112);
             this.AT_DP.Name = "AT_DP";
             this.AT_DP.Size = new System.Drawing.Size(220, 24);
-            this.AT_DP.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_SoName
             // 
@@ -1515,7 +1503,6 @@ namespace DORVEREN
             this.AT_cmbO2Select.Location = new System.Drawing.Point(225, 112);
             this.AT_cmbO2Select.Name = "AT_cmbO2Select";
             this.AT_cmbO2Select.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbO2Select.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_O2HYSName
             // 
@@ -1558,7 +1545,6 @@ namespace DORVEREN
             this.AT_cmbDirect.Location = new System.Drawing.Point(225, 202);
             this.AT_cmbDirect.Name = "AT_cmbDirect";
             this.AT_cmbDirect.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbDirect.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // grbPID
             // 
@@ -1588,7 +1574,6 @@ namespace DORVEREN
             this.AT_cmbATM.Location = new System.Drawing.Point(225, 22);
             this.AT_cmbATM.Name = "AT_cmbATM";
             this.AT_cmbATM.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbATM.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_lblATbName
             // 
@@ -1616,7 +1601,6 @@ namespace DORVEREN
             this.AT_cmbOverShoot.Location = new System.Drawing.Point(225, 82);
             this.AT_cmbOverShoot.Name = "AT_cmbOverShoot";
             this.AT_cmbOverShoot.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbOverShoot.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_lblOverSetName
             // 
@@ -1644,7 +1628,6 @@ namespace DORVEREN
             this.AT_cmbAbnormal.Location = new System.Drawing.Point(225, 142);
             this.AT_cmbAbnormal.Name = "AT_cmbAbnormal";
             this.AT_cmbAbnormal.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbAbnormal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // grbTrans
             // 
@@ -1670,7 +1653,6 @@ namespace DORVEREN
             this.AT_cmbTransfer.Location = new System.Drawing.Point(225, 22);
             this.AT_cmbTransfer.Name = "AT_cmbTransfer";
             this.AT_cmbTransfer.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbTransfer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_TransHName
             // 
@@ -1750,7 +1732,6 @@ namespace DORVEREN
             this.AT_cmbLOCK.Location = new System.Drawing.Point(225, 22);
             this.AT_cmbLOCK.Name = "AT_cmbLOCK";
             this.AT_cmbLOCK.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbLOCK.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbManualautoName
             // 
@@ -1763,7 +1744,6 @@ namespace DORVEREN
             this.AT_cmbManualauto.Location = new System.Drawing.Point(225, 52);
             this.AT_cmbManualauto.Name = "AT_cmbManualauto";
             this.AT_cmbManualauto.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbManualauto.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_TempStartName
             // 
@@ -1791,7 +1771,6 @@ namespace DORVEREN
             this.AT_cmbSeigyo.Location = new System.Drawing.Point(225, 112);
             this.AT_cmbSeigyo.Name = "AT_cmbSeigyo";
             this.AT_cmbSeigyo.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbSeigyo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbPowerOffName
             // 
@@ -1804,7 +1783,6 @@ namespace DORVEREN
             this.AT_cmbPowerOff.Location = new System.Drawing.Point(225, 142);
             this.AT_cmbPowerOff.Name = "AT_cmbPowerOff";
             this.AT_cmbPowerOff.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbPowerOff.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbTTaniName
             // 
@@ -1817,7 +1795,6 @@ namespace DORVEREN
             this.AT_cmbTTani.Location = new System.Drawing.Point(225, 172);
             this.AT_cmbTTani.Name = "AT_cmbTTani";
             this.AT_cmbTTani.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbTTani.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbSTmShowName
             // 
@@ -1830,7 +1807,6 @@ namespace DORVEREN
             this.AT_cmbSTmShow.Location = new System.Drawing.Point(225, 202);
             this.AT_cmbSTmShow.Name = "AT_cmbSTmShow";
             this.AT_cmbSTmShow.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbSTmShow.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbTempStepShowName
             // 
@@ -1843,7 +1819,6 @@ namespace DORVEREN
             this.AT_cmbTempStepShow.Location = new System.Drawing.Point(225, 232);
             this.AT_cmbTempStepShow.Name = "AT_cmbTempStepShow";
             this.AT_cmbTempStepShow.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbTempStepShow.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_PatternEndTimeName
             // 
@@ -1871,7 +1846,6 @@ namespace DORVEREN
             this.AT_cmbHoldTemp.Location = new System.Drawing.Point(225, 292);
             this.AT_cmbHoldTemp.Name = "AT_cmbHoldTemp";
             this.AT_cmbHoldTemp.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbHoldTemp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbTS1Name
             // 
@@ -1884,7 +1858,6 @@ namespace DORVEREN
             this.AT_cmbTS1.Location = new System.Drawing.Point(225, 322);
             this.AT_cmbTS1.Name = "AT_cmbTS1";
             this.AT_cmbTS1.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbTS1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbTS2Name
             // 
@@ -1897,7 +1870,6 @@ namespace DORVEREN
             this.AT_cmbTS2.Location = new System.Drawing.Point(225, 352);
             this.AT_cmbTS2.Name = "AT_cmbTS2";
             this.AT_cmbTS2.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbTS2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbTS3Name
             // 
@@ -1910,7 +1882,6 @@ namespace DORVEREN
             this.AT_cmbTS3.Location = new System.Drawing.Point(225, 382);
             this.AT_cmbTS3.Name = "AT_cmbTS3";
             this.AT_cmbTS3.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbTS3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbTS4Name
             // 
@@ -1923,7 +1894,6 @@ namespace DORVEREN
             this.AT_cmbTS4.Location = new System.Drawing.Point(225, 412);
             this.AT_cmbTS4.Name = "AT_cmbTS4";
             this.AT_cmbTS4.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbTS4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbTS5Name
             // 
@@ -1936,7 +1906,6 @@ namespace DORVEREN
             this.AT_cmbTS5.Location = new System.Drawing.Point(225, 442);
             this.AT_cmbTS5.Name = "AT_cmbTS5";
             this.AT_cmbTS5.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbTS5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // grbOther2
             // 
@@ -1964,7 +1933,6 @@ namespace DORVEREN
             this.AT_cmbBacklight.Location = new System.Drawing.Point(225, 22);
             this.AT_cmbBacklight.Name = "AT_cmbBacklight";
             this.AT_cmbBacklight.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbBacklight.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_cmbPVcolorName
             // 
@@ -1977,7 +1945,6 @@ namespace DORVEREN
             this.AT_cmbPVcolor.Location = new System.Drawing.Point(225, 52);
             this.AT_cmbPVcolor.Name = "AT_cmbPVcolor";
             this.AT_cmbPVcolor.Size = new System.Drawing.Size(220, 24);
-            this.AT_cmbPVcolor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // AT_PVcolorRangeName
             // 

@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DORVEREN;
+using Xunit;
+
+namespace DORVEREN.Tests
+{
+    public class SettingsScreenTests
+    {
+        internal static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Answers the next value entry dialog with the given text and OK.
+        /// </summary>
+        private static Timer AnswerSettingDialog(string text)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var dlg = Application.OpenForms.OfType<formSettingDisp>().FirstOrDefault();
+                if (dlg == null) return;
+                timer.Stop();
+                Find<TextBox>(dlg, "TextSetDisp").Text = text;
+                Find<Button>(dlg, "cmdOk").PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void ScreenShowsAUnitAndWritesItsEdits()
+        {
+            using (var t = new StartedTask())
+            using (var screen = new formSubDisp_Set_New(t.Task))
+            {
+                screen.LoadProc();
+                screen.Show();
+                Find<ComboBox>(screen, "PT_cmbName").SelectedIndex = 1;
+                Assert.Equal(ERDFs._PCA1File, t.Task.RDFStat[2]);
+                Assert.True(StartTests.WaitFor(() => Find<Label>(screen, "AT_SVH").Text == "1200"));
+
+                // a combo writes its item
+                Find<ComboBox>(screen, "AT_DP").SelectedIndex = 1;
+                Assert.Equal(1, t.Read(2, 46));
+
+                // a grid cell opens the value entry dialog and the value reaches the unit
+                using (AnswerSettingDialog("350"))
+                    StartTests.Click(Find<DataGridView>(screen, "gridViewPT1"), 3, 0);
+                Assert.Equal(Ecst._OK, t.Task.Sendcomm.OneItemRead(2, 127, 0, 3, 0));
+                Assert.Equal(350, t.Task.DataRD[Common.GetDicKey(2, 127, 0, 3)]);
+                screen.EndFlag = true;
+            }
+        }
+    }
+}
