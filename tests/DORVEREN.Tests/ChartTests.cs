@@ -1,0 +1,99 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GarlaVo;
+using Xunit;
+
+namespace DORVEREN.Tests
+{
+    public class ChartTests
+    {
+        /// <summary>
+        /// A chart of one device with channels PV and SV, in a shown form.
+        /// </summary>
+        private static GarlaVo.Graph ShowChart(Form form)
+        {
+            var graph = new GarlaVo.Graph { Dock = DockStyle.Fill };
+            form.ClientSize = new System.Drawing.Size(1000, 600);
+            form.Controls.Add(graph);
+            var para = graph.MyGraphSystemInfor.MySystemParamater;
+            var device = new DeviceInfor("Unit1");
+            device.AddChanel("PV", "C");
+            device.AddChanel("SV", "C");
+            para.DeviceInforList.Add(device);
+            para.DeviceConnect = 1;
+            para.ChanelNoMax = 2;
+            para.MyChartInfor.ChartMode = ChartInfor.CHART_MODE.AUTO_MODE;
+            form.Show();
+            graph.InitializeUI();
+            return graph;
+        }
+
+        [Fact]
+        public void LoggedDayIsReadBackIntoBuffersAndStatistics()
+        {
+            DateTime now = DateTime.Now;
+            if (now.TimeOfDay < TimeSpan.FromMinutes(5)) now = now.AddMinutes(5);
+            string dir = Path.Combine(Application.StartupPath, "Logging", now.Year.ToString(), now.Month.ToString());
+            Directory.CreateDirectory(dir);
+            File.WriteAllLines(Path.Combine(dir, string.Format("{0}_{1}_{2}.csv", now.Year, now.Month, now.Day)), new[] {
+                "\"Time\",Unit1,Unit1,", "\"Date Time\",PV,SV,",
+                now.AddMinutes(-4).ToString("HH:mm:ss") + ",10,100,",
+                now.AddMinutes(-3).ToString("HH:mm:ss") + ",20,100,",
+                now.AddMinutes(-2).ToString("HH:mm:ss") + ",60,100," });
+            using (var form = new Form())
+            {
+                var graph = ShowChart(form);
+                graph.StartChart(true);
+                MaxMinDataType stats = graph.maxMinData;
+                Assert.True(StartTests.WaitFor(() => (stats = graph.maxMinData).averageCount != null && stats.averageCount[0, 0] == 3, 15000));
+                graph.StartChart(false);
+                int day = Enumerable.Range(0, 31).First(d => graph.log_iLine[d] > 0);
+                Assert.Equal(3, graph.log_iLine[day]);
+                Assert.Equal("20", graph.logdatabf[day, 1, 1]);
+                Assert.Equal(now.AddMinutes(-3).ToString("HH:mm:ss"), graph.LogiLineTime[day, 1].ToString("HH:mm:ss"));
+                Assert.Equal(10, stats.minValue[0, 0]);
+                Assert.Equal(60, stats.maxValue[0, 0]);
+                Assert.Equal(30, stats.averagevalue[0, 0]);
+            }
+        }
+
+        [Fact]
+        public void ChannelRowsStopAtGraphChanelMax()
+        {
+            var para = new GraphSystemInfor.SystemParameter();
+            para.MyChartInfor.GraphChanelMax = 2;
+            Assert.False(para.VerifyParameter(true));
+            Assert.Single(para.GraphChanelInforList);
+            Assert.True(para.AddGraphChanel(new GraphChanelInfor()));
+            Assert.False(para.AddGraphChanel(new GraphChanelInfor()));
+            Assert.Equal(2, para.GraphChanelInforList.Count);
+        }
+
+        [Fact]
+        public void TenkeySetsARowAxisLimitWithinBounds()
+        {
+            using (var form = new Form())
+            {
+                var graph = ShowChart(form);
+                var row = graph.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[0];
+                var grid = (DataGridView)graph.Controls.Find("DataGridView1", true)[0];
+                var timer = new Timer { Interval = 100 };
+                string answer = "-100";
+                timer.Tick += (s, e) =>
+                {
+                    var tenkey = Application.OpenForms.OfType<Tenkey>().FirstOrDefault();
+                    if (tenkey == null) return;
+                    timer.Stop();
+                    ((TextBox)tenkey.Controls["TextSetDisp"]).Text = answer;
+                    ((Button)tenkey.Controls["cmdOk"]).PerformClick();
+                };
+                timer.Start();
+                StartTests.Click(grid, GarlaVo.Graph.DGV_INDEX.LOW_LIMIT, 0);
+                Assert.Equal(-100, row.LowAxis);
+                timer.Dispose();
+            }
+        }
+    }
+}
