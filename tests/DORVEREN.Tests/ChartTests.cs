@@ -12,7 +12,7 @@ namespace DORVEREN.Tests
         /// <summary>
         /// A chart of one device with channels PV and SV, in a shown form.
         /// </summary>
-        private static GarlaVo.Graph ShowChart(Form form)
+        internal static GarlaVo.Graph ShowChart(Form form)
         {
             var graph = new GarlaVo.Graph { Dock = DockStyle.Fill };
             form.ClientSize = new System.Drawing.Size(1000, 600);

@@ -38,15 +38,10 @@ namespace DORVEREN.Tests
         [Fact]
         public void GraphLogsSampleToDailyCsv()
         {
-            using (var graph = new GarlaVo.Graph())
+            using (var form = new Form())
             {
-                var para = graph.MyGraphSystemInfor.MySystemParamater;
-                var device = new DeviceInfor("Unit1");
-                device.AddChanel("PV", "C");
-                device.AddChanel("SV", "C");
-                para.DeviceInforList.Add(device);
-                para.DeviceConnect = 1;
-                para.ChanelNoMax = 2;
+                var graph = ChartTests.ShowChart(form);
+                var device = graph.MyGraphSystemInfor.MySystemParamater.DeviceInforList[0];
                 device.SetOnlineAll(true);
                 device.ChanelInforList[0].Value(123);
                 device.ChanelInforList[1].Value(456);
@@ -57,7 +52,6 @@ namespace DORVEREN.Tests
                     string.Format("{0}_{1}_{2}.csv", now.Year, now.Month, now.Day));
                 if (File.Exists(file)) File.Delete(file);
 
-                graph.InitializeUI();
                 graph.StartChart(true);
                 for (int i = 0; i < 50 && !File.Exists(file); i++) Thread.Sleep(100);
                 graph.StartChart(false);

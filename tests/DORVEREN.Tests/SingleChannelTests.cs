@@ -15,17 +15,23 @@ namespace DORVEREN.Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
+        private static tabSingleChannel ShowTab(Form form, TaskMgr task)
+        {
+            var tab = new tabSingleChannel { Dock = DockStyle.Fill };
+            form.Controls.Add(tab);
+            form.Show();
+            tab.InitializeProc(task);
+            tab.LoadProc();
+            return tab;
+        }
+
         [Fact]
         public void OperationButtonsWriteTheirItemsToTheSelectedUnit()
         {
             using (var t = new StartedTask(polling: true))
             using (var form = new Form { ClientSize = new Size(1000, 600) })
             {
-                var tab = new tabSingleChannel { Dock = DockStyle.Fill };
-                form.Controls.Add(tab);
-                form.Show();
-                tab.InitializeProc(t.Task);
-                tab.LoadProc();
+                var tab = ShowTab(form, t.Task);
                 Func<int, bool> state = bit => StartTests.WaitFor(() => t.Task.Mon3_StateFlag[1].BitONCheck(bit));
 
                 Find<Button>(tab, "btnRUN").PerformClick();
@@ -63,11 +69,7 @@ namespace DORVEREN.Tests
             using (var t = new StartedTask())
             using (var form = new Form { ClientSize = new Size(1000, 600) })
             {
-                var tab = new tabSingleChannel { Dock = DockStyle.Fill };
-                form.Controls.Add(tab);
-                form.Show();
-                tab.InitializeProc(t.Task);
-                tab.LoadProc();
+                var tab = ShowTab(form, t.Task);
                 Assert.Equal(1370, t.Task.DataRD[Common.GetDicKey(2, 39)]);
                 Find<ComboBox>(tab, "cmbEqName").SelectedIndex = 1;
                 Assert.Equal(2, t.Task.OCK.MainSelectEqNo);
