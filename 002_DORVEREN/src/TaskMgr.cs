@@ -777,6 +777,7 @@ namespace DORVEREN
                     }
 
 
+                    _copyNumber = 1;
                     docto.PrintPage += new PrintPageEventHandler(doc_PrintPage);
 
 
