@@ -10,11 +10,6 @@ namespace DORVEREN.Tests
 {
     public class SingleChannelTests
     {
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
         private static tabSingleChannel ShowTab(Form form, TaskMgr task)
         {
             var tab = new tabSingleChannel { Dock = DockStyle.Fill };
@@ -34,31 +29,31 @@ namespace DORVEREN.Tests
                 var tab = ShowTab(form, t.Task);
                 Func<int, bool> state = bit => StartTests.WaitFor(() => t.Task.Mon3_StateFlag[1].BitONCheck(bit));
 
-                Find<Button>(tab, "btnRUN").PerformClick();
+                SettingsScreenTests.Find<Button>(tab, "btnRUN").PerformClick();
                 Assert.Equal(1, t.Read(1, 0x42));
                 Assert.True(state(0x0008));
                 tab.RefreshScreen();
-                Find<Button>(tab, "btnHOLD").PerformClick();
+                SettingsScreenTests.Find<Button>(tab, "btnHOLD").PerformClick();
                 Assert.Equal(1, t.Read(1, 0x43));
-                Find<Button>(tab, "btnADV").PerformClick();
+                SettingsScreenTests.Find<Button>(tab, "btnADV").PerformClick();
                 Assert.Equal(1, t.Read(1, 0x44));
-                Find<Button>(tab, "btnBADV").PerformClick();
+                SettingsScreenTests.Find<Button>(tab, "btnBADV").PerformClick();
                 Assert.Equal(1, t.Read(1, 0x45));
-                Find<Button>(tab, "btnAT").PerformClick();
+                SettingsScreenTests.Find<Button>(tab, "btnAT").PerformClick();
                 Assert.Equal(1, t.Read(1, 0x0E));
-                Find<Button>(tab, "btnAT").PerformClick();
+                SettingsScreenTests.Find<Button>(tab, "btnAT").PerformClick();
                 Assert.Equal(0, t.Read(1, 0x0E));
-                Find<Button>(tab, "btnSTOP").PerformClick();
+                SettingsScreenTests.Find<Button>(tab, "btnSTOP").PerformClick();
                 Assert.Equal(0, t.Read(1, 0x42));
                 Assert.True(StartTests.WaitFor(() => t.Task.Mon3_StateFlag[1].BitOFFCheck(0x0008)));
                 tab.RefreshScreen();
-                Find<Button>(tab, "btnAUTO").PerformClick();
+                SettingsScreenTests.Find<Button>(tab, "btnAUTO").PerformClick();
                 Assert.Equal(1, t.Read(1, 0x0B));
 
                 // manual output: the value is sent by the timer while the unit is in MAN
                 Assert.True(state(0x0002));
                 tab.RefreshScreen();
-                Find<NumericUpDown>(tab, "numMV").Value = 12.5m;
+                SettingsScreenTests.Find<NumericUpDown>(tab, "numMV").Value = 12.5m;
                 Assert.True(StartTests.WaitFor(() => t.Read(1, 12) == 125));
             }
         }
@@ -71,7 +66,7 @@ namespace DORVEREN.Tests
             {
                 var tab = ShowTab(form, t.Task);
                 Assert.Equal(1370, t.Task.DataRD[Common.GetDicKey(2, 39)]);
-                Find<ComboBox>(tab, "cmbEqName").SelectedIndex = 1;
+                SettingsScreenTests.Find<ComboBox>(tab, "cmbEqName").SelectedIndex = 1;
                 Assert.Equal(2, t.Task.OCK.MainSelectEqNo);
                 Assert.True(t.Task.ReadStat[2]);
                 Assert.Equal(ERDFs._PCA1File, t.Task.RDFStat[2]);
@@ -95,8 +90,8 @@ namespace DORVEREN.Tests
                 Assert.False(dlg.CheckValue("16", out value));
                 Assert.False(dlg.CheckValue("2.5", out value));
                 Assert.False(dlg.CheckValue("x", out value));
-                Find<TextBox>(dlg, "TextSetDisp").Text = "7";
-                Find<Button>(dlg, "cmdOk").PerformClick();
+                SettingsScreenTests.Find<TextBox>(dlg, "TextSetDisp").Text = "7";
+                SettingsScreenTests.Find<Button>(dlg, "cmdOk").PerformClick();
                 Assert.Equal(DialogResult.OK, dlg.DialogResult);
                 Assert.Equal(7, t.Read(1, 0x3f));
             }
