@@ -666,6 +666,7 @@ namespace GarlaVo
 					tenkey.BackColor = this.BackColor;
 					tenkey.SettingChanged += new Tenkey.SettingEventHandler(this.Tenkey_OnvalueChanged);
 					DialogResult dialogResult = tenkey.ShowDialog();
+					tenkey.Dispose();
 				}
 			}
 		}

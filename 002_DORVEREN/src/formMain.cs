@@ -57,8 +57,6 @@ namespace DORVEREN
             task.OCK.PID = new EPID[Common.MaxEqCount];
             for (int i = 0; i < Common.MaxEqCount; i++)
                 task.EqNames[i] = i < para.EqNameList.Count ? para.EqNameList[i] : string.Format("CH{0:00}", i + 1);
-            task.OCK.MainSelectEqNo = 1;
-            task.OCK.SubSelectEqNo = 1;
 
             task.CreateDictionary();
             task.Protocol_Update();

@@ -41,6 +41,10 @@ namespace DORVEREN
         public ushort tensDigit;
         public short CurrentValue;
 
+        // 入力欄のフォントは画面の間で共有する (Monoではファイナライザが閉じた画面を再レイアウトするため、
+        // 画面ごとのフォントが先に解放されると落ちる)
+        private static readonly Font TextSetDispFont = new Font("Microsoft Sans Serif", 14F);
+
         public formSettingDisp(TaskMgr task)
         {
             _task = task;
@@ -148,7 +152,7 @@ namespace DORVEREN
             this.lblRange.Name = "lblRange";
             this.lblRange.Location = new Point(140, 40);
             this.lblRange.Size = new Size(150, 22);
-            this.TextSetDisp.Font = new Font("Microsoft Sans Serif", 14F);
+            this.TextSetDisp.Font = TextSetDispFont;
             this.TextSetDisp.Name = "TextSetDisp";
             this.TextSetDisp.Location = new Point(12, 70);
             this.TextSetDisp.Size = new Size(278, 29);

@@ -212,7 +212,7 @@ namespace DORVEREN
             Int16 stepDR;
 
             //装置Noセット
-            lEqNo = this._task.OCK.MainSelectEqNo;
+            lEqNo = Math.Max(1, this._task.OCK.MainSelectEqNo);
 
             if (_task.Mon3_StateFlag[lEqNo].BitONCheck(0x0008))
             {

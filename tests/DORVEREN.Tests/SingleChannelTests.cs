@@ -59,6 +59,20 @@ namespace DORVEREN.Tests
         }
 
         [Fact]
+        public void FirstUnitIsReadWhenTheTabLoads()
+        {
+            using (var t = new StartedTask())
+            using (var form = new Form { ClientSize = new Size(1000, 600) })
+            {
+                var tab = ShowTab(form, t.Task);
+                Assert.Equal(1, t.Task.OCK.MainSelectEqNo);
+                Assert.Equal(ERDFs._PCA1File, t.Task.RDFStat[1]);
+                tab.RefreshScreen();
+                Assert.Equal("00:20", SettingsScreenTests.Find<Label>(tab, "lblTimeST1").Text);
+            }
+        }
+
+        [Fact]
         public void SelectingAnUnreadUnitReadsItsSettings()
         {
             using (var t = new StartedTask())
