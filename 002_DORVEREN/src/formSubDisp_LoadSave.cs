@@ -53,6 +53,8 @@ namespace DORVEREN
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            // ファイル名が空なら読込と同じく何もしない
+            if (Path.GetFileName(txtFileName.Text) == string.Empty) return;
             List<short> units = _bAllUnits ? new List<short>(_task.RunItemArr) : new List<short> { (short)_task.OCK.SubSelectEqNo };
             List<string> lines = new List<string>();
             foreach (short nEqNo in units)

@@ -300,6 +300,9 @@ namespace DORVEREN
                 // The first column holds 1-based channel numbers, matching cn in CellClick and
                 // MoziShow.
                 dataGridView1[0, i].Value = i + 1;
+                // 行ごとにセルの色を変えるため、セルごとにスタイルを持たせる (Monoの複製は列テンプレートのスタイルを共有する)
+                foreach (DataGridViewCell cell in dataGridView1.Rows[i].Cells)
+                    cell.Style = new DataGridViewCellStyle(cell.Style);
             }
 
             for (short i = 0; i < _task.OCK.ConnectCnt; i++)
@@ -679,6 +682,8 @@ namespace DORVEREN
         public void RefreshScreen()
         {
             MoziShow();
+            // ランプの色の変更を描く (Monoはスタイルの変更では再描画しない)
+            dataGridView1.Invalidate();
         }
 
         private void MoziShow()

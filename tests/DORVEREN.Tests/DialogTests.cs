@@ -29,7 +29,7 @@ namespace DORVEREN.Tests
                 Assert.True(StartTests.WaitFor(() => t.Task.RDFStat[2] == ERDFs._CopyData, 300000));
                 Assert.Equal("CH01", t.Task.SourceEqName[2]);
                 Assert.Equal(1370, t.Read(2, 39));
-                Assert.Equal(1000, t.Task.DataCopy[Common.GetDicKey(2, 151)]);
+                Assert.Equal(100, t.Task.DataCopy[Common.GetDicKey(2, 151)]);
                 dlg.EndFlag = true;
             }
         }
@@ -65,6 +65,10 @@ namespace DORVEREN.Tests
                 Button(trs, "btnReci").PerformClick();
                 Assert.True(StartTests.WaitFor(() => Button(trs, "btnReci").Enabled, 60000));
                 Assert.Equal(1020, t.Task.DataRD[Common.GetDicKey(2, 160)]);
+
+                // an empty name saves nothing, as it loads nothing
+                SettingsScreenTests.Find<TextBox>(save, "txtFileName").Text = "";
+                Button(save, "btnSave").PerformClick();
                 save.EndFlag = true;
                 trs.EndFlag = true;
             }

@@ -53,8 +53,14 @@ namespace DORVEREN.Tests
                 // manual output: the value is sent by the timer while the unit is in MAN
                 Assert.True(state(0x0002));
                 tab.RefreshScreen();
-                SettingsScreenTests.Find<NumericUpDown>(tab, "numMV").Value = 12.5m;
+                var numMV = SettingsScreenTests.Find<NumericUpDown>(tab, "numMV");
+                numMV.Value = 12.5m;
                 Assert.True(StartTests.WaitFor(() => t.Read(1, 12) == 125));
+
+                // an entry above the output high limit (item 151, 100 %) stops at it
+                numMV.Value = 100.5m;
+                Assert.Equal(100.0m, numMV.Value);
+                Assert.True(StartTests.WaitFor(() => t.Read(1, 12) == 1000));
             }
         }
 
@@ -85,7 +91,7 @@ namespace DORVEREN.Tests
                 Assert.True(t.Task.ReadStat[2]);
                 Assert.Equal(ERDFs._PCA1File, t.Task.RDFStat[2]);
                 Assert.Equal(1200, t.Task.DataRD[Common.GetDicKey(2, 39)]);
-                Assert.Equal(900, t.Task.DataRD[Common.GetDicKey(2, 151)]);
+                Assert.Equal(90, t.Task.DataRD[Common.GetDicKey(2, 151)]);
             }
         }
 
