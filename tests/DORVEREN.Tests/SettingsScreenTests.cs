@@ -37,6 +37,8 @@ namespace DORVEREN.Tests
             using (var t = new StartedTask())
             using (var screen = new formSubDisp_Set_New(t.Task))
             {
+                // the single-channel tab has chosen unit 1 before the screen can be opened
+                t.Task.OCK.MainSelectEqNo = 1;
                 screen.LoadProc();
                 screen.Show();
                 Find<ComboBox>(screen, "PT_cmbName").SelectedIndex = 1;
