@@ -303,6 +303,12 @@ namespace GarlaVo
 					return this;
 				}
 			}
+
+			// Monoのコンボセルは DisplayMember を使わずに ToString を表示する
+			public override string ToString()
+			{
+				return this.nameValue;
+			}
 		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using GarlaVo.CustomUI;
@@ -742,8 +743,10 @@ namespace GarlaVo
 			if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.RowIndex < this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList.Count)
 			{
 				// Only edits made by the user reach the model; values written by code while the
-				// cell is not dirty are ignored here.
-				if (dataGridView.IsCurrentCellDirty == true && dataGridView.Rows[e.RowIndex].IsNewRow == false)
+				// cell is not dirty are ignored here. Mono never marks the cell dirty: there the
+				// user's edit is the one committed from the current cell in edit mode.
+				if ((dataGridView.IsCurrentCellDirty == true || (dataGridView.IsCurrentCellInEditMode && dataGridView.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex)))
+					&& dataGridView.Rows[e.RowIndex].IsNewRow == false)
 				{
 					GraphChanelInfor graphSetting = this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[e.RowIndex];
 					switch (e.ColumnIndex)
@@ -754,7 +757,9 @@ namespace GarlaVo
 							
 							try
 							{
-								DeviceInfor.DeviceNameInfor deviceNameInfor = dataGridViewComboBoxCell.Value as DeviceInfor.DeviceNameInfor;
+								// Mono's combo cell keeps the shown name as the value, not the listed item.
+								DeviceInfor.DeviceNameInfor deviceNameInfor = dataGridViewComboBoxCell.Value as DeviceInfor.DeviceNameInfor
+									?? dataGridViewComboBoxCell.Items.OfType<DeviceInfor.DeviceNameInfor>().FirstOrDefault(d => d.Name == dataGridViewComboBoxCell.Value as string);
 								if (deviceNameInfor != null)
 								{
 									graphSetting.DeviceSelected = deviceNameInfor.Index;

@@ -225,6 +225,23 @@ namespace GarlaVo
             }
         }
 
+        private void DataGridView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Delete removes the selected rows through UserDeletingRow, which Mono's grid does not
+            // raise: a refused row is deselected, so the grid itself deletes nothing more.
+            if (e.KeyCode != Keys.Delete) return;
+            DataGridView dataGridView = (DataGridView)sender;
+            foreach (DataGridViewRow row in dataGridView.SelectedRows)
+            {
+                if (row.IsNewRow) continue;
+                DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(row);
+                DataGridView1_UserDeletingRow(dataGridView, args);
+                if (args.Cancel) row.Selected = false;
+                else dataGridView.Rows.Remove(row);
+            }
+            e.Handled = true;
+        }
+
         private void DataGridView1_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
             DataGridView dataGridView = (DataGridView)sender;
@@ -245,6 +262,10 @@ namespace GarlaVo
         private void DataGridView1_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             DataGridView dataGridView = (DataGridView)sender;
+            // e.Row is the new row below the rows added; a channel is added only while the rows
+            // above it outnumber the channels (Mono raises this event again when the current cell
+            // enters the new row, before anything is typed in it).
+            if (MyGraphSystemInfor.MySystemParamater.GraphChanelInforList.Count >= e.Row.Index) return;
 
             GraphChanelInfor graphChanelInfor = new GraphChanelInfor();
             if (MyGraphSystemInfor.MySystemParamater.AddGraphChanel(graphChanelInfor))
@@ -267,14 +288,20 @@ namespace GarlaVo
                         flgGraphChanelChanged = true;
                     }
                     // Once the channel count reaches GraphChanelMax, adding is switched off and
-                    // any trailing placeholder row is removed.
+                    // any trailing placeholder row is removed. This runs after the event: Mono
+                    // moves the current cell into the new row once the event returns, so the new
+                    // row's edit is cancelled first, or adding could not be switched on again.
                     if( rowIndex + 1 >= MyGraphSystemInfor.MySystemParamater.MyChartInfor.GraphChanelMax )
                     {
-                        dataGridView.AllowUserToAddRows = false;
-                        if (dataGridView.Rows[dataGridView.RowCount - 1].IsNewRow == true)
+                        dataGridView.BeginInvoke((MethodInvoker)delegate
                         {
-                            dataGridView.Rows.RemoveAt(dataGridView.RowCount - 1);
-                        }
+                            if (dataGridView.CurrentRow != null && dataGridView.CurrentRow.IsNewRow) dataGridView.CancelEdit();
+                            dataGridView.AllowUserToAddRows = false;
+                            if (dataGridView.Rows[dataGridView.RowCount - 1].IsNewRow == true)
+                            {
+                                dataGridView.Rows.RemoveAt(dataGridView.RowCount - 1);
+                            }
+                        });
                     }
                 }
             }

@@ -42,8 +42,8 @@ namespace GarlaVo
             this.groupBoxChartTimeSettingsDay = new System.Windows.Forms.GroupBox();
             this.labelChartTimeSettingEndDay = new System.Windows.Forms.Label();
             this.labelChartTimeSettingStartDay = new System.Windows.Forms.Label();
-            this.DateTimePickerDayModeStart = new System.Windows.Forms.DateTimePicker();
-            this.DateTimePickerDayModeEnd = new System.Windows.Forms.DateTimePicker();
+            this.DateTimePickerDayModeStart = new GarlaVo.CustomUI.BoundedDateTimePicker();
+            this.DateTimePickerDayModeEnd = new GarlaVo.CustomUI.BoundedDateTimePicker();
             this.groupBoxChartTimeSettingsHours = new System.Windows.Forms.GroupBox();
             this.DateTimePickerHoursModeOfEnd = new System.Windows.Forms.DateTimePicker();
             this.DateTimePickerHoursModeOfStart = new System.Windows.Forms.DateTimePicker();
@@ -208,6 +208,7 @@ namespace GarlaVo
             this.DataGridView1.CurrentCellDirtyStateChanged += new System.EventHandler(this.DataGridView1_CurrentCellDirtyStateChanged);
             this.DataGridView1.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.DataGridView1_DataError);
             this.DataGridView1.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.DataGridView1_EditingControlShowing);
+            this.DataGridView1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DataGridView1_KeyDown);
             this.DataGridView1.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.DataGridView1_RowsAdded);
             this.DataGridView1.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.DataGridView1_RowsRemoved);
             this.DataGridView1.SelectionChanged += new System.EventHandler(this.DataGridView1_SelectionChanged);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GarlaVo;
 using Xunit;
@@ -10,19 +11,23 @@ namespace DORVEREN.Tests
     public class ChartTests
     {
         /// <summary>
-        /// A chart of one device with channels PV and SV, in a shown form.
+        /// A chart of one device (or more) with channels PV and SV, in a shown form.
         /// </summary>
-        internal static GarlaVo.Graph ShowChart(Form form)
+        internal static GarlaVo.Graph ShowChart(Form form, int devices = 1)
         {
             var graph = new GarlaVo.Graph { Dock = DockStyle.Fill };
             form.ClientSize = new System.Drawing.Size(1000, 600);
             form.Controls.Add(graph);
             var para = graph.MyGraphSystemInfor.MySystemParamater;
-            var device = new DeviceInfor("Unit1");
-            device.AddChanel("PV", "C");
-            device.AddChanel("SV", "C");
-            para.DeviceInforList.Add(device);
-            para.DeviceConnect = 1;
+            for (int n = 1; n <= devices; n++)
+            {
+                var device = new DeviceInfor("Unit" + n);
+                device.AddChanel("PV", "C");
+                device.AddChanel("SV", "C");
+                device.DeviceNo = para.DeviceInforList.Count;
+                para.DeviceInforList.Add(device);
+            }
+            para.DeviceConnect = devices;
             para.ChanelNoMax = 2;
             para.MyChartInfor.ChartMode = ChartInfor.CHART_MODE.AUTO_MODE;
             form.Show();
@@ -56,6 +61,80 @@ namespace DORVEREN.Tests
                 Assert.Equal(10, stats.minValue[0, 0]);
                 Assert.Equal(60, stats.maxValue[0, 0]);
                 Assert.Equal(30, stats.averagevalue[0, 0]);
+            }
+        }
+
+        /// <summary>
+        /// Edits a cell of the channel grid as the user does: the cell becomes current, is edited
+        /// and the edit is committed.
+        /// </summary>
+        private static void EditCell(DataGridView grid, int column, int row, object value)
+        {
+            grid.CurrentCell = grid[column, row];
+            grid.BeginEdit(true);
+            if (grid.EditingControl is ComboBox)
+                ((ComboBox)grid.EditingControl).SelectedIndex = (int)value;
+            else
+                ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = value;
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void CellsEditedInARowReachItsChannelSetting()
+        {
+            using (var form = new Form())
+            {
+                var graph = ShowChart(form, 2);
+                var row = graph.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[0];
+                var grid = SettingsScreenTests.Find<DataGridView>(graph, "DataGridView1");
+                Assert.Equal("Unit1", grid[GarlaVo.Graph.DGV_INDEX.DEVICE_LIST, 0].FormattedValue);
+                EditCell(grid, GarlaVo.Graph.DGV_INDEX.DEVICE_LIST, 0, 1);
+                Assert.Equal(1, row.DeviceSelected);
+                EditCell(grid, GarlaVo.Graph.DGV_INDEX.CHANEL_LIST, 0, 1);
+                Assert.Equal(1, row.ChanelSelected);
+                EditCell(grid, GarlaVo.Graph.DGV_INDEX.DISPLAY, 0, false);
+                Assert.False(row.DisplayEnable);
+
+                // values the chart writes itself are not taken as edits
+                grid.CurrentCell = grid[GarlaVo.Graph.DGV_INDEX.LOW_LIMIT, 0];
+                grid.BeginEdit(true);
+                grid[GarlaVo.Graph.DGV_INDEX.DISPLAY, 0].Value = true;
+                grid.CancelEdit();
+                Assert.False(row.DisplayEnable);
+            }
+        }
+
+        [Fact]
+        public void RowsAddedAndDeletedByTheUserKeepOneChannelEachWithinBounds()
+        {
+            using (var form = new Form())
+            {
+                var graph = ShowChart(form);
+                var para = graph.MyGraphSystemInfor.MySystemParamater;
+                para.MyChartInfor.GraphChanelMax = 2;
+                var grid = SettingsScreenTests.Find<DataGridView>(graph, "DataGridView1");
+                Action delete = () => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+
+                // a tick in the new row adds one channel; at GraphChanelMax no new row is offered
+                EditCell(grid, GarlaVo.Graph.DGV_INDEX.DISPLAY, 1, false);
+                Assert.True(StartTests.WaitFor(() => !grid.AllowUserToAddRows, 2000));
+                Assert.Equal(2, grid.RowCount);
+                Assert.Equal(2, para.GraphChanelInforList.Count);
+
+                // Delete removes the selected row and its channel, but never the last one
+                grid.ClearSelection();
+                grid.Rows[1].Selected = true;
+                delete();
+                Assert.Single(para.GraphChanelInforList);
+                Assert.Equal(0, para.MyChartInfor.GraphChanelSelectedIndex);
+                Assert.Equal(2, grid.RowCount);
+                Assert.True(grid.Rows[1].IsNewRow);
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                delete();
+                Assert.Single(para.GraphChanelInforList);
+                Assert.Equal(2, grid.RowCount);
             }
         }
 
