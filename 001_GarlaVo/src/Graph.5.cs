@@ -275,6 +275,21 @@ namespace GarlaVo
                 int rowIndex = dataGridView.AllowUserToAddRows ? e.Row.Index - 1 : e.Row.Index;
                 if (rowIndex >= 0)
                 {
+                    // Mono commits the edit made in the new row before it raises this event for
+                    // that row (a unit as its shown name), so the unit, channel or Show chosen
+                    // there is taken into the new channel before the row is written.
+                    DataGridViewCellCollection cells = dataGridView.Rows[rowIndex].Cells;
+                    DeviceInfor.DeviceNameInfor device = deviceDispList.Find(d => d == cells[DGV_INDEX.DEVICE_LIST].Value || d.Name.Equals(cells[DGV_INDEX.DEVICE_LIST].Value));
+                    if (device != null) graphChanelInfor.DeviceSelected = device.Index;
+                    DeviceInfor deviceInfor = MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphChanelInfor.DeviceSelected];
+                    int chanel = deviceInfor.ChanelNameList().IndexOf(cells[DGV_INDEX.CHANEL_LIST].Value as string);
+                    if (chanel >= 0)
+                    {
+                        graphChanelInfor.ChanelSelected = chanel;
+                        graphChanelInfor.LowAxis = deviceInfor.ChanelInforList[chanel].LowLimit;
+                        graphChanelInfor.HighAxis = deviceInfor.ChanelInforList[chanel].HighLimit;
+                    }
+                    if (cells[DGV_INDEX.DISPLAY].Value is bool) graphChanelInfor.DisplayEnable = (bool)cells[DGV_INDEX.DISPLAY].Value;
                     // If the grid cannot show the new channel, the channel and its row are both
                     // removed again, so the channel list and the grid rows stay the same length.
                     if (UpdateDataToDgv(graphChanelInfor, rowIndex) == false)

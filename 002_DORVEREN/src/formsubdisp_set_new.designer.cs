@@ -2217,21 +2217,21 @@ namespace DORVEREN
             // 
             // label26
             // 
-            this.label26.Location = new System.Drawing.Point(155, 20);
+            this.label26.Location = new System.Drawing.Point(595, 20);
             this.label26.Name = "label26";
             this.label26.Size = new System.Drawing.Size(55, 25);
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label27
             // 
-            this.label27.Location = new System.Drawing.Point(210, 20);
+            this.label27.Location = new System.Drawing.Point(540, 20);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(55, 25);
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label28
             // 
-            this.label28.Location = new System.Drawing.Point(265, 20);
+            this.label28.Location = new System.Drawing.Point(485, 20);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(55, 25);
             this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2245,35 +2245,35 @@ namespace DORVEREN
             // 
             // label30
             // 
-            this.label30.Location = new System.Drawing.Point(375, 20);
+            this.label30.Location = new System.Drawing.Point(430, 20);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(55, 25);
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label31
             // 
-            this.label31.Location = new System.Drawing.Point(430, 20);
+            this.label31.Location = new System.Drawing.Point(375, 20);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(55, 25);
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label32
             // 
-            this.label32.Location = new System.Drawing.Point(485, 20);
+            this.label32.Location = new System.Drawing.Point(265, 20);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(55, 25);
             this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label33
             // 
-            this.label33.Location = new System.Drawing.Point(540, 20);
+            this.label33.Location = new System.Drawing.Point(210, 20);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(55, 25);
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label34
             // 
-            this.label34.Location = new System.Drawing.Point(595, 20);
+            this.label34.Location = new System.Drawing.Point(155, 20);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(55, 25);
             this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2346,21 +2346,21 @@ namespace DORVEREN
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(155, 20);
+            this.label6.Location = new System.Drawing.Point(595, 20);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(55, 25);
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(210, 20);
+            this.label7.Location = new System.Drawing.Point(540, 20);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(55, 25);
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label8
             // 
-            this.label8.Location = new System.Drawing.Point(265, 20);
+            this.label8.Location = new System.Drawing.Point(485, 20);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(55, 25);
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2374,35 +2374,35 @@ namespace DORVEREN
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(375, 20);
+            this.label10.Location = new System.Drawing.Point(430, 20);
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(55, 25);
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label11
             // 
-            this.label11.Location = new System.Drawing.Point(430, 20);
+            this.label11.Location = new System.Drawing.Point(375, 20);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(55, 25);
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(485, 20);
+            this.label12.Location = new System.Drawing.Point(265, 20);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(55, 25);
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(540, 20);
+            this.label13.Location = new System.Drawing.Point(210, 20);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(55, 25);
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(595, 20);
+            this.label14.Location = new System.Drawing.Point(155, 20);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(55, 25);
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2494,21 +2494,21 @@ namespace DORVEREN
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(155, 20);
+            this.label16.Location = new System.Drawing.Point(595, 20);
             this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(55, 25);
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(210, 20);
+            this.label17.Location = new System.Drawing.Point(540, 20);
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(55, 25);
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(265, 20);
+            this.label18.Location = new System.Drawing.Point(485, 20);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(55, 25);
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2522,35 +2522,35 @@ namespace DORVEREN
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(375, 20);
+            this.label20.Location = new System.Drawing.Point(430, 20);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(55, 25);
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(430, 20);
+            this.label21.Location = new System.Drawing.Point(375, 20);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(55, 25);
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label22
             // 
-            this.label22.Location = new System.Drawing.Point(485, 20);
+            this.label22.Location = new System.Drawing.Point(265, 20);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(55, 25);
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(540, 20);
+            this.label23.Location = new System.Drawing.Point(210, 20);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(55, 25);
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(595, 20);
+            this.label24.Location = new System.Drawing.Point(155, 20);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(55, 25);
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;

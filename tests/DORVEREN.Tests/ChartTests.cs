@@ -109,18 +109,21 @@ namespace DORVEREN.Tests
         {
             using (var form = new Form())
             {
-                var graph = ShowChart(form);
+                var graph = ShowChart(form, 2);
                 var para = graph.MyGraphSystemInfor.MySystemParamater;
                 para.MyChartInfor.GraphChanelMax = 2;
                 var grid = SettingsScreenTests.Find<DataGridView>(graph, "DataGridView1");
                 Action delete = () => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
 
-                // a tick in the new row adds one channel; at GraphChanelMax no new row is offered
-                EditCell(grid, GarlaVo.Graph.DGV_INDEX.DISPLAY, 1, false);
+                // a unit chosen in the new row adds one channel with that unit; at GraphChanelMax
+                // no new row is offered
+                EditCell(grid, GarlaVo.Graph.DGV_INDEX.DEVICE_LIST, 1, 1);
                 Assert.True(StartTests.WaitFor(() => !grid.AllowUserToAddRows, 2000));
                 Assert.Equal(2, grid.RowCount);
                 Assert.Equal(2, para.GraphChanelInforList.Count);
+                Assert.Equal(1, para.GraphChanelInforList[1].DeviceSelected);
+                Assert.Equal("Unit2", grid[GarlaVo.Graph.DGV_INDEX.DEVICE_LIST, 1].FormattedValue);
 
                 // Delete removes the selected row and its channel, but never the last one
                 grid.ClearSelection();

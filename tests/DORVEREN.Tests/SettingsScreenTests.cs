@@ -54,6 +54,11 @@ namespace DORVEREN.Tests
                     StartTests.Click(Find<DataGridView>(screen, "gridViewPT1"), 3, 0);
                 Assert.Equal(Ecst._OK, t.Task.Sendcomm.OneItemRead(2, 127, 0, 3, 0));
                 Assert.Equal(350, t.Task.DataRD[Common.GetDicKey(2, 127, 0, 3)]);
+
+                // every block grid holds block ii in column ii under the number ii
+                foreach (string block in new[] { "grbPIDBlock", "grbWAITBlock", "grbEVTBlock", "grbOUTBlock" })
+                    Assert.Equal("0123456789", string.Concat(Find<GroupBox>(screen, block).Controls.OfType<Label>()
+                        .Where(l => l.Text.Length == 1).OrderBy(l => l.Left).Select(l => l.Text)));
                 screen.EndFlag = true;
             }
         }
