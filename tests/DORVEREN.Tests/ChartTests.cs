@@ -54,7 +54,7 @@ namespace DORVEREN.Tests
                 MaxMinDataType stats = graph.maxMinData;
                 Assert.True(StartTests.WaitFor(() => (stats = graph.maxMinData).averageCount != null && stats.averageCount[0, 0] == 3, 15000));
                 graph.StartChart(false);
-                int day = Enumerable.Range(0, 31).First(d => graph.log_iLine[d] > 0);
+                int day = Enumerable.Range(0, 31).First(d => graph.log_iLine[d] > 0 && graph.LogiLineTime[d, 0].Date == now.Date);
                 Assert.Equal(3, graph.log_iLine[day]);
                 Assert.Equal("20", graph.logdatabf[day, 1, 1]);
                 Assert.Equal(now.AddMinutes(-3).ToString("HH:mm:ss"), graph.LogiLineTime[day, 1].ToString("HH:mm:ss"));
