@@ -15,7 +15,7 @@ namespace DORVEREN
         private Label lblMsg;
         private ProgressBar progressBar1;
         private Button btnCancel;
-        public Label lblpercent;
+        public PercentLabel lblpercent;
 
         public formReadDisp(TaskMgr task)
         {
@@ -28,7 +28,7 @@ namespace DORVEREN
         /// </summary>
         public string Message
         {
-            set { lblMsg.Text = value; }
+            set { OnUiThread(delegate { lblMsg.Text = value; }); }
         }
 
         /// <summary>
@@ -44,18 +44,41 @@ namespace DORVEREN
         /// </summary>
         public double ProgressValue
         {
-            set { progressBar1.Value = Math.Max(0, Math.Min(100, (int)value)); }
+            set { OnUiThread(delegate { progressBar1.Value = Math.Max(0, Math.Min(100, (int)value)); }); }
         }
 
         public void ShowScreen()
         {
-            this.Show();
+            OnUiThread(this.Show);
             Application.DoEvents();
         }
 
         public void CloseScreen()
         {
-            this.Close();
+            OnUiThread(this.Close);
+        }
+
+        /// <summary>
+        /// The read and write threads make this window, but it is shown and drawn on the thread of
+        /// the program's first window: Mono's X11 driver breaks when two threads draw windows.
+        /// </summary>
+        private static void OnUiThread(MethodInvoker method)
+        {
+            Form ui = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            if (ui != null && !(ui is formReadDisp) && ui.InvokeRequired) ui.BeginInvoke(method);
+            else method();
+        }
+
+        /// <summary>
+        /// The percent text: a text set from the read or write thread is set on the window's thread.
+        /// </summary>
+        public class PercentLabel : Label
+        {
+            public override string Text
+            {
+                get { return base.Text; }
+                set { OnUiThread(delegate { base.Text = value; }); }
+            }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -68,7 +91,7 @@ namespace DORVEREN
             this.Label1 = new Label();
             this.lblMsg = new Label();
             this.progressBar1 = new ProgressBar();
-            this.lblpercent = new Label();
+            this.lblpercent = new PercentLabel();
             this.btnCancel = new Button();
             this.SuspendLayout();
             this.Label1.Name = "Label1";
