@@ -87,9 +87,8 @@ namespace GarlaVo
 				}
 				
 				Thread.Sleep(1000);
-				Application.DoEvents();
 
-				// Sleep and DoEvents can stretch a tick past one second; if the wall clock has
+				// Sleep can stretch a tick past one second; if the wall clock has
 				// already passed the interval, the next pass samples right away.
 				if(DateTime.Now.Ticks >= nowTime.Ticks + 10000000L * chartInfor.GetSampleTime())
 				{

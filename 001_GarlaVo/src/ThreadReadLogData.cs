@@ -68,7 +68,6 @@ namespace GarlaVo
 					_myGraph.run_restartflg = true;
 				}
 				Thread.Sleep(1000);
-				Application.DoEvents();
 			}
 		}
 

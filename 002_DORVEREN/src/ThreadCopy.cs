@@ -137,7 +137,6 @@ namespace DORVEREN
 
                     // The pause here is 200 ms per item, shorter than in ThreadWrite.
                     System.Threading.Thread.Sleep(200);
-                    System.Windows.Forms.Application.DoEvents();
 
                     // Progress is only stored in ProgressValue for callers to poll; no form is
                     // updated here.

@@ -94,7 +94,6 @@ namespace DORVEREN
                     double progress = ((double)(i + 1) / (double)_lstReadComs.Count) * 100;
                     frm.ProgressValue = progress;
                     frm.lblpercent.Text = (int)progress + @"% ";
-                    Application.DoEvents();
                 }
                 _task.PCA1Com.TimeOut = (int)_task.OCK.Com.TimeOut;
 

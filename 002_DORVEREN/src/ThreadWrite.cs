@@ -165,7 +165,6 @@ namespace DORVEREN
                     // Adds a 300 ms pause after each item; this sets the minimum time for the
                     // whole list.
                     System.Threading.Thread.Sleep(300);
-                    System.Windows.Forms.Application.DoEvents();
 
                     // The percentage counts finished items, e.g. 3 of 4 done gives 75.
                     _dProgressValue = (((double)(i + 1) / (double)lstWritenComs.Count)) * 100;

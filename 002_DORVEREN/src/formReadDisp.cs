@@ -50,7 +50,6 @@ namespace DORVEREN
         public void ShowScreen()
         {
             OnUiThread(this.Show);
-            Application.DoEvents();
         }
 
         public void CloseScreen()
