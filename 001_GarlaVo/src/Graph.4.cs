@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Globalization;
-using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using GarlaVo.CustomUI;
@@ -757,9 +756,7 @@ namespace GarlaVo
 							
 							try
 							{
-								// Mono's combo cell keeps the shown name as the value, not the listed item.
-								DeviceInfor.DeviceNameInfor deviceNameInfor = dataGridViewComboBoxCell.Value as DeviceInfor.DeviceNameInfor
-									?? dataGridViewComboBoxCell.Items.OfType<DeviceInfor.DeviceNameInfor>().FirstOrDefault(d => d.Name == dataGridViewComboBoxCell.Value as string);
+								DeviceInfor.DeviceNameInfor deviceNameInfor = DeviceNameOf(dataGridViewComboBoxCell.Value);
 								if (deviceNameInfor != null)
 								{
 									graphSetting.DeviceSelected = deviceNameInfor.Index;
@@ -935,6 +932,15 @@ namespace GarlaVo
 					}
 				}
 			}
+		}
+		
+		/// <summary>
+		/// The listed unit a Device cell's value stands for. Mono's combo cell keeps the shown name
+		/// as the value, not the listed item.
+		/// </summary>
+		private DeviceInfor.DeviceNameInfor DeviceNameOf(object value)
+		{
+			return value as DeviceInfor.DeviceNameInfor ?? deviceDispList.Find(d => d.Name.Equals(value));
 		}
 		
 		private bool IsNumeric(string str)

@@ -279,7 +279,7 @@ namespace GarlaVo
                     // that row (a unit as its shown name), so the unit, channel or Show chosen
                     // there is taken into the new channel before the row is written.
                     DataGridViewCellCollection cells = dataGridView.Rows[rowIndex].Cells;
-                    DeviceInfor.DeviceNameInfor device = deviceDispList.Find(d => d == cells[DGV_INDEX.DEVICE_LIST].Value || d.Name.Equals(cells[DGV_INDEX.DEVICE_LIST].Value));
+                    DeviceInfor.DeviceNameInfor device = DeviceNameOf(cells[DGV_INDEX.DEVICE_LIST].Value);
                     if (device != null) graphChanelInfor.DeviceSelected = device.Index;
                     DeviceInfor deviceInfor = MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphChanelInfor.DeviceSelected];
                     int chanel = deviceInfor.ChanelNameList().IndexOf(cells[DGV_INDEX.CHANEL_LIST].Value as string);
