@@ -258,6 +258,7 @@ namespace GarlaVo
 			}
 		}
 
+		[Serializable]
 		public class DeviceNameInfor
 		{
 			string nameValue;

@@ -464,6 +464,10 @@ namespace GarlaVo
             var todayBase = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
             DateTimePickerAutoModeOfHours.MinDate = todayBase.AddHours(1);
             DateTimePickerAutoModeOfHours.MaxDate = todayBase.AddHours(12);
+            if (chartInfor.AutoModeAsPeriod < DateTimePickerAutoModeOfHours.MinDate.Ticks - todayBase.Ticks)
+                chartInfor.AutoModeAsPeriod = DateTimePickerAutoModeOfHours.MinDate.Ticks - todayBase.Ticks;
+            if (chartInfor.AutoModeAsPeriod > DateTimePickerAutoModeOfHours.MaxDate.Ticks - todayBase.Ticks)
+                chartInfor.AutoModeAsPeriod = DateTimePickerAutoModeOfHours.MaxDate.Ticks - todayBase.Ticks;
             todayBase = todayBase.AddTicks(chartInfor.AutoModeAsPeriod);
             DateTimePickerAutoModeOfHours.Value = todayBase;
             ResetAutoTime();
@@ -698,7 +702,7 @@ namespace GarlaVo
             series.Append(string.Format("\"{0}\"", Resources.log00));
             series.Append(",");
             //見出し　デバイス
-            for (int i = 0; i < MyGraphSystemInfor.MySystemParamater.DeviceInforList.Count(); i++)
+            for (int i = 0; i < MyGraphSystemInfor.MySystemParamater.DeviceConnect; i++)
             {
                 if (HeaderDeviceNameFix)
                 {
@@ -723,7 +727,7 @@ namespace GarlaVo
             series.Clear();
             series.Append(string.Format("\"{0}\"", Resources.log01));
             series.Append(",");
-            for (int i = 0; i < MyGraphSystemInfor.MySystemParamater.DeviceInforList.Count(); i++)
+            for (int i = 0; i < MyGraphSystemInfor.MySystemParamater.DeviceConnect; i++)
             {
                 for (int j = 0; j < MyGraphSystemInfor.MySystemParamater.ChanelNoMax; j++)
                 {

@@ -74,7 +74,9 @@ namespace GarlaVo
 							int iJigenTekazu = 0;
 							string[] dataAll = null;
 
-							TextFieldParser _TextFieldParcer = new TextFieldParser(linelog);
+							// The file is closed again even when a line cannot be read.
+							using (TextFieldParser _TextFieldParcer = new TextFieldParser(linelog))
+							{
 							_TextFieldParcer.Delimiters = new string[] { "," };
 
                             log_iLine[day] = 0;
@@ -158,7 +160,7 @@ namespace GarlaVo
 
 							}
 
-							_TextFieldParcer.Dispose();
+							}
 						}
 						else
 						{
@@ -370,6 +372,7 @@ namespace GarlaVo
                             {
                                 ChanelInfor chInfo = MyGraphSystemInfor.MySystemParamater.DeviceInforList[GraphChinfo.DeviceSelected].ChanelInforList[GraphChinfo.ChanelSelected];
                                 iJigenTekazu = GraphChinfo.DeviceSelected * iChanelMax + GraphChinfo.ChanelSelected + 1;
+                                p.Dispose();
                                 p = new Pen(GraphChinfo.GetRBGColor(), chinfo.PenWidth);
                                 // From the second day on, one extra segment joins the last row of
                                 // the previous day to the first row of this day.
@@ -478,7 +481,8 @@ namespace GarlaVo
 			}
 			finally
 			{
-				g.Dispose();
+				if (g != null) g.Dispose();
+				if (p != null) p.Dispose();
 				// bmap1 is taken back from the picture box so online drawing and the cursor work
 				// on the finished image.
 				bmap1 = (Bitmap)(picBox_Image());
@@ -523,11 +527,13 @@ namespace GarlaVo
                         if (GraphChinfo.DisplayEnable)
                         {
                             // Draws one segment for each row added since the last paint of this
-                            // graph channel.
-                            for (int xx = 0; xx < log_iLine[iii] - OldRowOfOnline[iii, y]; xx++)
+                            // graph channel, until the marker stands at the last row that exists,
+                            // log_iLine - 1.
+                            while (OldRowOfOnline[iii, y] < log_iLine[iii] - 1)
                             {
                                 int iJigenTekazu = GraphChinfo.DeviceSelected * MyGraphSystemInfor.MySystemParamater.ChanelNoMax + GraphChinfo.ChanelSelected + 1;
                                 
+                                if (p != null) p.Dispose();
                                 p = new Pen(GraphChinfo.GetRBGColor(), chinfo.PenWidth);
 
                                 // When nothing of today has been drawn yet, today's first row is
@@ -626,6 +632,7 @@ namespace GarlaVo
 			{
                 bmap1 = (Bitmap)(picBox_Image());
 				g.Dispose();
+				if (p != null) p.Dispose();
 
 				ChartOnlinePainting = false;
 			}
@@ -790,8 +797,10 @@ namespace GarlaVo
 
 				// The cursor is drawn on a copy so bmap1 keeps the curves without cursor lines for
 				// the next redraw.
+				Bitmap oldCursorImage = bmap2;
 				bmap2 = (Bitmap)(bmap1.Clone());
 				pictureBox1.Image = bmap2;
+				if (oldCursorImage != null) oldCursorImage.Dispose();
 				System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(picBox_Image());
 				g.SmoothingMode = SmoothingMode.AntiAlias;
 				float dt = 0;

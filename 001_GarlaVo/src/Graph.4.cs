@@ -94,7 +94,7 @@ namespace GarlaVo
 					// When ValueUpdateCycle is false the live value is shown instead, and only
 					// when the system, device and channel are all online; otherwise the cell stays
 					// blank.
-					if(ValueUpdateCycle == false)
+					if(ValueUpdateCycle == false && graphSetting.DisplayEnable == true)
 					{
 						if ((this.MyGraphSystemInfor.Online == true)
 								&& (myDevice.GetOnline() == true) && (myProPerty.GetOnline() == true))
@@ -946,7 +946,7 @@ namespace GarlaVo
 		private bool IsNumeric(string str)
 		{
 			double num;
-			return double.TryParse(str, NumberStyles.Any, null, out num);
+			return double.TryParse(str, NumberStyles.Float | NumberStyles.AllowThousands, null, out num);
 		}
 		
 		private void DataGridView1_CurrentCellDirtyStateChanged(object sender, EventArgs e)

@@ -209,11 +209,12 @@ namespace GarlaVo
             {
                 int index = e.Row.Index;
                 ChartInfor chartinfor = MyGraphSystemInfor.MySystemParamater.MyChartInfor;
-                // When a row at or below the selected channel is deleted, the selection moves up
-                // by one so that it still points at a channel that exists.
-                if( index >= chartinfor.GraphChanelSelectedIndex )
+                // When a row above the selected channel, or the selected row itself (but the
+                // first), is deleted, the selection moves up by one so that it still points at the
+                // same channel, or at one that exists.
+                if( index < chartinfor.GraphChanelSelectedIndex || (index == chartinfor.GraphChanelSelectedIndex && index > 0) )
                 {
-                    chartinfor.GraphChanelSelectedIndex = index - 1;
+                    chartinfor.GraphChanelSelectedIndex--;
                     flgXMLFileSave = true;
                     flgGraphChanelChanged = true;
                 }

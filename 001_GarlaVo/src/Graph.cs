@@ -517,9 +517,10 @@ namespace GarlaVo
                             {
                                 // When decimal places grow, the stored low axis is divided by ten
                                 // for each extra place, and multiplied when they shrink. Example:
-                                // going from 1 to 2 places multiplies by 10^(1-2) = 0.1. Only
-                                // LowAxis is rescaled here; HighAxis is left as it is.
+                                // going from 1 to 2 places multiplies by 10^(1-2) = 0.1. Both
+                                // axes are rescaled.
                                 gCinf.LowAxis *= Math.Pow(10, OldValue - chInf.DecimalPoint);
+                                gCinf.HighAxis *= Math.Pow(10, OldValue - chInf.DecimalPoint);
                             }
                         }
                     }
@@ -551,6 +552,7 @@ namespace GarlaVo
                                 // Same rescale as the single-channel overload, applied to every
                                 // graph row that plots this channel of the device.
                                 gCinf.LowAxis *= Math.Pow(10, OldValue - chInf.DecimalPoint);
+                                gCinf.HighAxis *= Math.Pow(10, OldValue - chInf.DecimalPoint);
                             }
                         }
                     }
@@ -900,13 +902,12 @@ namespace GarlaVo
 
             // New rows can be added only while the chart is below its channel limit. Delete is
             // always allowed.
-            if (DataGridView1.RowCount < chartInf.GraphChanelMax)
-                DataGridView1.AllowUserToAddRows = true;
+            DataGridView1.AllowUserToAddRows = MyGraphSystemInfor.MySystemParamater.GraphChanelInforList.Count < chartInf.GraphChanelMax;
             DataGridView1.AllowUserToDeleteRows = true;
 
             UpdateDataToDgv();
-            // The resize handler is added each time the grid is built, so repeated calls add it
-            // again.
+            // The resize handler is added once, however often the grid is built.
+            DataGridView1.Resize -= new System.EventHandler(DataGridView1_Resize);
             DataGridView1.Resize += new System.EventHandler(DataGridView1_Resize);
             ResizeGgvColumns();
         }

@@ -61,6 +61,48 @@ namespace DORVEREN.Tests
                 Assert.Equal(10, stats.minValue[0, 0]);
                 Assert.Equal(60, stats.maxValue[0, 0]);
                 Assert.Equal(30, stats.averagevalue[0, 0]);
+
+                // the online paint that follows a redraw in the same tick finds no new row; each
+                // row logged after it, one or two at a time, is joined on the next online paint,
+                // which then stands at the last row
+                Action paintOnline = () => typeof(GarlaVo.Graph).GetMethod("paintimage_online", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(graph, null);
+                paintOnline();
+                foreach (int rows in new[] { 1, 2 })
+                {
+                    for (int n = 0; n < rows; n++)
+                    {
+                        int row = graph.log_iLine[day]++;
+                        graph.logdatabf[day, 1, row] = "70";
+                        graph.LogiLineTime[day, row] = DateTime.Now;
+                    }
+                    paintOnline();
+                    Assert.Equal(graph.log_iLine[day] - 1, graph.OldRowOfOnline[day, 0]);
+                }
+            }
+        }
+
+        [Fact]
+        public void ChartSettingsFollowTheDecimalPointAndStayWithinTheirPickers()
+        {
+            using (var form = new Form())
+            {
+                var graph = ShowChart(form);
+                var row = graph.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[0];
+                Assert.True(graph.SetDecimalPoint(0, 0, 1, true));
+                Assert.Equal(-25, row.LowAxis, 6);
+                Assert.Equal(142, row.HighAxis, 6);
+                Assert.True(graph.SetDecimalPoint(0, (byte)0, true));
+                Assert.Equal(-250, row.LowAxis, 6);
+                Assert.Equal(1420, row.HighAxis, 6);
+
+                // a stored auto period the picker cannot show is brought within its 1 to 12 hours,
+                // and a sample time the list does not hold becomes its first entry
+                var chart = graph.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+                chart.AutoModeAsPeriod = 0;
+                chart.SampleTime = chart.SampleTimeMax + 1;
+                graph.InitializeUI();
+                Assert.Equal(TimeSpan.TicksPerHour, chart.AutoModeAsPeriod);
+                Assert.Equal(chart.SampleTimeMin, chart.SampleTime);
             }
         }
 
@@ -74,6 +116,8 @@ namespace DORVEREN.Tests
             grid.BeginEdit(true);
             if (grid.EditingControl is ComboBox)
                 ((ComboBox)grid.EditingControl).SelectedIndex = (int)value;
+            else if (grid.EditingControl is TextBox)
+                grid.EditingControl.Text = (string)value;
             else
                 ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = value;
             grid.EndEdit();
@@ -101,6 +145,17 @@ namespace DORVEREN.Tests
                 grid[GarlaVo.Graph.DGV_INDEX.DISPLAY, 0].Value = true;
                 grid.CancelEdit();
                 Assert.False(row.DisplayEnable);
+
+                // in direct input a Low cell takes a number, and text that is not one gives way
+                // to the stored value
+                graph.DerectInput = true;
+                graph.InitializeUI();
+                grid = SettingsScreenTests.Find<DataGridView>(graph, "DataGridView1");
+                EditCell(grid, GarlaVo.Graph.DGV_INDEX.LOW_LIMIT, 0, "-100");
+                Assert.Equal(-100, row.LowAxis);
+                EditCell(grid, GarlaVo.Graph.DGV_INDEX.LOW_LIMIT, 0, "5-");
+                Assert.Equal(-100, row.LowAxis);
+                Assert.Equal("-100", grid[GarlaVo.Graph.DGV_INDEX.LOW_LIMIT, 0].Value);
             }
         }
 
@@ -138,6 +193,17 @@ namespace DORVEREN.Tests
                 delete();
                 Assert.Single(para.GraphChanelInforList);
                 Assert.Equal(2, grid.RowCount);
+
+                // deleting a row above the selected one keeps the selected channel
+                EditCell(grid, GarlaVo.Graph.DGV_INDEX.DEVICE_LIST, 1, 1);
+                Assert.True(StartTests.WaitFor(() => !grid.AllowUserToAddRows, 2000));
+                Assert.Equal(1, para.MyChartInfor.GraphChanelSelectedIndex);
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                delete();
+                Assert.Single(para.GraphChanelInforList);
+                Assert.Equal(1, para.GraphChanelInforList[0].DeviceSelected);
+                Assert.Equal(0, para.MyChartInfor.GraphChanelSelectedIndex);
             }
         }
 

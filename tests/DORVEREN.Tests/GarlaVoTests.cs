@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using GarlaVo;
@@ -32,6 +33,22 @@ namespace DORVEREN.Tests
                 ok.PerformClick();
                 Assert.Equal(42.5, got);
                 Assert.Equal(DialogResult.OK, tenkey.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void DeviceSurvivesARuntimeSerializerRoundTrip()
+        {
+            var device = new DeviceInfor("Unit1");
+            device.AddChanel("PV", "C");
+            var formatter = new BinaryFormatter();
+            using (var stream = new MemoryStream())
+            {
+                formatter.Serialize(stream, device);
+                stream.Position = 0;
+                var copy = (DeviceInfor)formatter.Deserialize(stream);
+                Assert.Equal("Unit1", copy.MyDeviceNameInfor.Name);
+                Assert.Equal("PV", copy.ChanelInforList[0].ChanelName);
             }
         }
 

@@ -14,7 +14,7 @@ namespace GarlaVo.CustomUI
         /// Text is kept here and not in the base Label, so OnPaint draws this value and every
         /// change repaints.
         /// </summary>
-        private string text;
+        private string text = "";
         private Orientation textOrientation;
         private Direction textDirection;
 
@@ -145,10 +145,9 @@ namespace GarlaVo.CustomUI
                             g.TranslateTransform(
                                 (float)(r * (1 - Math.Cos(2 * Math.PI / text.Length * i + rotationAngle / 180 * Math.PI))),
                                 (float)(r * (1 - Math.Sin(2 * Math.PI / text.Length * i + rotationAngle / 180 * Math.PI))));
-                            // 360 / text.Length is integer division, so with 7 characters each
-                            // step turns 51 degrees while the position uses the exact 2 * PI / 7;
-                            // the glyph tilt drifts from its position as i grows.
-                            g.RotateTransform(-90 + (float)rotationAngle + 360/text.Length*i);
+                            // Each glyph turns by the same exact step, 360 / text.Length degrees,
+                            // as its position, 2 * PI / text.Length.
+                            g.RotateTransform(-90 + (float)rotationAngle + 360f/text.Length*i);
                             g.DrawString(text[i].ToString(), this.Font, b, 0, 0);
                             g.ResetTransform();
                         }
@@ -161,7 +160,7 @@ namespace GarlaVo.CustomUI
                             g.TranslateTransform(
                                 (float)(r * (1 - Math.Cos(2 * Math.PI / text.Length * i + rotationAngle / 180 * Math.PI))),
                                 (float)(r * (1 + Math.Sin(2 * Math.PI / text.Length * i + rotationAngle / 180 * Math.PI))));
-                            g.RotateTransform(-90 - (float)rotationAngle - 360/text.Length*i);
+                            g.RotateTransform(-90 - (float)rotationAngle - 360f/text.Length*i);
                             g.DrawString(text[i].ToString(), this.Font, b, 0, 0);
                             g.ResetTransform();
                         }
@@ -179,6 +178,8 @@ namespace GarlaVo.CustomUI
                     g.ResetTransform();
                     break;
             }
+            b.Dispose();
+            sf.Dispose();
         }
     }
 }
