@@ -342,22 +342,18 @@ namespace DORVEREN
         {
             string ret;
             Int64 kui;
-            Int64 dnum;
             Int64 szValue2 = 0;
 
             szValue2 = szValue;
 
-            // The result always begins with "0", and each loop step appends the next bit as a
-            // decimal number.
+            // The result always begins with "0", and each loop step puts the next bit after it.
             ret = "0";
-            dnum = 1;
             // The loop runs once per bit, and zero or a negative input returns just "0".
             for (kui = szValue2; kui > 0; kui = kui / 2)
             {
-                // Bits are appended least significant first with growing multipliers, e.g. 6 gives
-                // "0" + "0" + "10" + "100" = "010100".
-                ret = ret + (szValue2 % 2) * dnum;
-                dnum = dnum * 10;
+                // Bits come least significant first, each in front of the ones before, e.g. 6
+                // gives "0" → "00" → "010" → "0110".
+                ret = ret.Insert(1, (szValue2 % 2).ToString());
                 szValue2 = szValue2 / 2;
             }
             return ret;

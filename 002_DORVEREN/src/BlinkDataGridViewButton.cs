@@ -42,10 +42,13 @@ namespace DORVEREN
             _bBlink = bBlink;
             if (bBlink)
             {
-                // Defaults are captured when blinking starts, so calling Blink(true) again
-                // mid-blink stores the current flash colours as the ones to restore.
-                _backColorDefault = this.Style.BackColor;
-                _foreColorDefault = this.Style.ForeColor;
+                // Defaults are captured when blinking starts; calling Blink(true) again mid-blink
+                // keeps them.
+                if (!_timerMain.Enabled)
+                {
+                    _backColorDefault = this.Style.BackColor;
+                    _foreColorDefault = this.Style.ForeColor;
+                }
                 // Paints the first phase at once instead of waiting one interval.
                 BlinkProc();
                 _timerMain.Start();
@@ -55,7 +58,7 @@ namespace DORVEREN
                 _timerMain.Stop();
                 this.Style.BackColor = _backColorDefault;
                 this.Style.ForeColor = _foreColorDefault;
-                // Resets the phase so the next blink always opens on yellow.
+                // Resets the phase so the next blink always opens on the On colours.
                 _bBlinkOn = true;
             }
         }
@@ -69,16 +72,15 @@ namespace DORVEREN
         {
             if (_bBlinkOn)
             {
-                this.Style.BackColor = Color.Yellow;
+                this.Style.BackColor = BlinkOnBackColor;
                 this.Style.ForeColor = BlinkOnForeColor;
             }
             else
             {
-                this.Style.BackColor = Color.White;
+                this.Style.BackColor = BlinkOffBackColor;
                 this.Style.ForeColor = BlinkOffForeColor;
             }
-            // Flips the phase on every tick; at 500 ms one yellow-and-white cycle takes one
-            // second.
+            // Flips the phase on every tick; at 500 ms one On-and-Off cycle takes one second.
             _bBlinkOn = !_bBlinkOn;
         }
     }

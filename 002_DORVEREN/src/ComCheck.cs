@@ -267,7 +267,7 @@ namespace DORVEREN
                 // sznCom+1 and sznCom+2.
                 for (ushort i = 0; i <= szDataNo; i++)
                 {
-                    short iData = (short)API.ConvHexToInt(_task.PCA1Com.GetNData(null, i + 1));
+                    short iData = (short)API.ConvHexToInt(_task.PCA1Com.GetNData(szRet, i + 1));
                     ushort nDisplayItem = (ushort)(sznCom + i);
 
                     sKeyName = Common.GetDicKey(nEqNo, nDisplayItem, szhundredsDigit, sztensDigit);
@@ -385,7 +385,7 @@ namespace DORVEREN
                     {
                         for (ushort i = 0; i <= szDataNo; i++)
                         {
-                            short iData = (short)API.ConvHexToInt(_task.PCA1Com.GetNData(null, i + 1));
+                            short iData = (short)API.ConvHexToInt(_task.PCA1Com.GetNData(szRet, i + 1));
                             ushort nDisplayItem = (ushort)(sznCom + i);
 
                             szKeyName = Common.GetDicKey(nEqNo, nDisplayItem, szhundredsDigit, szTensDigit);
@@ -516,7 +516,7 @@ namespace DORVEREN
                     if (result == Ecst._OK)
                     {
                         rtn = true;
-                        _task.DataRD[szKeyName] = (short)API.ConvHexToInt(_task.PCA1Com.GetNData(null, 1));
+                        _task.DataRD[szKeyName] = (short)API.ConvHexToInt(_task.PCA1Com.GetNData(szRet, 1));
                         _task.DataEmpty[szKeyName] = false;
                         _task.DataConnect[nEqNo] = true;
                     }
@@ -563,7 +563,7 @@ namespace DORVEREN
                         {
                             // The result is true if at least one controller answered.
                             rtn = true;
-                            _task.DataRD[szKeyName] = (short)API.ConvHexToInt(_task.PCA1Com.GetNData(null, 1));
+                            _task.DataRD[szKeyName] = (short)API.ConvHexToInt(_task.PCA1Com.GetNData(szRet, 1));
                             _task.DataEmpty[szKeyName] = false;
                             _task.DataConnect[no] = true;
                             _task.RunItemArr.Add((short)no);

@@ -777,7 +777,8 @@ namespace DORVEREN
                     }
 
 
-                    _copyNumber = 1;
+                    // The preview and a print from it each start at the first copy and page.
+                    docto.BeginPrint += (s, a) => { _copyNumber = 1; _pageNumber = docto.PrinterSettings.FromPage; };
                     docto.PrintPage += new PrintPageEventHandler(doc_PrintPage);
 
 
@@ -2086,7 +2087,7 @@ namespace DORVEREN
                     if (Errcd == Ecst._OK)
                     {
                         //キー動作要求レジスタを取得
-                        Int16 reg = (Int16)API.ConvHexToInt(PCA1Com.GetNData(null, 1));
+                        Int16 reg = (Int16)API.ConvHexToInt(PCA1Com.GetNData(sRs, 1));
                         //dicctnryを更新
                         DataRD[Common.GetDicKey(nEqNo, 0xad)] = reg;
                         //読み出し
@@ -2559,9 +2560,8 @@ namespace DORVEREN
                     break;
                 case 2:
                     // For protocol 2 the reply is text and the function code sits at characters
-                    // 4–5. A reply shorter than 6 characters throws here rather than being classed
-                    // as no response.
-                    szDataCode = szRecv.Substring(4, 2); //Functioncode
+                    // 4–5, the error code after it at 6–7. An empty reply is no response.
+                    szDataCode = API.Mid(szRecv, 5, 2); //Functioncode
                     switch (szDataCode)
                     {
                         case "": //--無応答
@@ -2575,7 +2575,7 @@ namespace DORVEREN
                         //異常終了
                         case "83":
                         case "86":
-                            szErrorCode = szRecv.Substring(5, 2);
+                            szErrorCode = API.Mid(szRecv, 7, 2);
                             // Maps a two-character error code to its pair index in AlternationOne
                             // plus one: "01"→1, "02"→2, "03"→3, "11"→4, "12"→5. A code that is not
                             // found gives IndexOf -1, so (−1+2)/2 = 0, which falls to the default

@@ -101,6 +101,8 @@ namespace DORVEREN
             }
             catch (Exception ex)
             {
+                // The progress form is closed on this path too.
+                if (_bLoadingDisp && frm != null) frm.CloseScreen();
                 Console.WriteLine(MethodBase.GetCurrentMethod().Name + ": " + ex.Message);
             }
 

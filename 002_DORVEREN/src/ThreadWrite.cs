@@ -119,7 +119,7 @@ namespace DORVEREN
 
             List<ComRWInf> lstWritenComs = _lstWritenComs;
 
-            formReadDisp frm;
+            formReadDisp frm = null;
 
             try
             {
@@ -186,6 +186,8 @@ namespace DORVEREN
             }
             catch (Exception ex)
             {
+                // The progress form is closed on this path too.
+                if (_bLoadingDisp && frm != null) frm.CloseScreen();
                 string exceptionMessage = ex.Message;
                 System.Windows.Forms.MessageBox.Show(exceptionMessage, MethodBase.GetCurrentMethod().Name);
             }

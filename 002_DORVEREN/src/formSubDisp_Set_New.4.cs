@@ -157,23 +157,29 @@ namespace DORVEREN
                     _task.A1Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 171)];
                     _task.A2Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 172)];
 
-                    _task.ParaCheck();
-
-                    BlockShow();
-                    MoziShow();
-
-                    // Restores the live data for exactly the states swapped above.
-                    if ((_task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._ReadFile)
-                     || (_task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._NoneFile)
-                     || (_task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._CopyData))
+                    try
                     {
-                        _task.DataRD = _task.DataTemporary;
-                    }
+                        _task.ParaCheck();
 
-                    // The flags are taken again from the restored DataRD, so outside drawing they
-                    // always match the live data.
-                    _task.A1Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 171)];
-                    _task.A2Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 172)];
+                        BlockShow();
+                        MoziShow();
+                    }
+                    finally
+                    {
+                        // Restores the live data for exactly the states swapped above, also when
+                        // drawing throws.
+                        if ((_task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._ReadFile)
+                         || (_task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._NoneFile)
+                         || (_task.RDFStat[_task.OCK.SubSelectEqNo] == ERDFs._CopyData))
+                        {
+                            _task.DataRD = _task.DataTemporary;
+                        }
+
+                        // The flags are taken again from the restored DataRD, so outside drawing
+                        // they always match the live data.
+                        _task.A1Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 171)];
+                        _task.A2Flag[_task.OCK.SubSelectEqNo].IntData = _task.DataRD[Common.GetDicKey(_task.OCK.SubSelectEqNo, 172)];
+                    }
                 }
             }
             catch (Exception ep)
@@ -878,7 +884,8 @@ namespace DORVEREN
                 // Key 72 being empty or a closed port counts as no data.
                 if (_task.DataEmpty[rkey] || (!_task.ComPortOpen))
                 {
-                    lblmError.Text = Resources.msg058;
+                    // A read or write error shown by ErrorShow keeps the label for its time.
+                    if (lblmError.Text == String.Empty) lblmError.Text = Resources.msg058;
                     lblmError.Visible = true;
                 }
                 else

@@ -27,6 +27,8 @@ namespace DORVEREN
             nEqNo = Math.Max(1, nEqNo);
 
             DataGridView dataV = sender as DataGridView;
+            // A header click (row or column -1) is no cell.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             // A cell drawn in SystemColors.Control is treated as disabled, so double-clicking it
             // opens no editor.
             if (dataV[e.ColumnIndex, e.RowIndex].Style.ForeColor == SystemColors.Control) return;
@@ -241,6 +243,7 @@ namespace DORVEREN
 
             // Only Cancel skips the refresh. Any other result marks the sub display for redraw.
             DialogResult result = dlg.ShowDialog(this);
+            dlg.Dispose();
             if (result == DialogResult.Cancel) return;
 
             // 再表示リクエスト
@@ -256,7 +259,7 @@ namespace DORVEREN
         private void lstDataGridViews_MouseMove(object sender, DataGridViewCellMouseEventArgs e)
         {
             DataGridView lbl = sender as DataGridView;
-            if (lbl == null) return;
+            if (lbl == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
 
             Font nfont = new
                 Font(lbl.DefaultCellStyle.Font.Name, lbl.DefaultCellStyle.Font.Size, FontStyle.Bold);
@@ -267,7 +270,7 @@ namespace DORVEREN
         private void lstDataGridViews_MouseLeave(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView lbl = sender as DataGridView;
-            if (lbl == null) return;
+            if (lbl == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
 
             int index = this.lstDataGridViews.IndexOf(lbl);
 
@@ -360,6 +363,7 @@ namespace DORVEREN
             dlg.CurrentValue = _task.DataRD[key];
 
             DialogResult result = dlg.ShowDialog(this);
+            dlg.Dispose();
             if (result == DialogResult.Cancel) return;
 
             // 再表示リクエスト
@@ -815,6 +819,7 @@ namespace DORVEREN
             // This dialog is modal and is created anew each time.
             formSubDisp_File dlg = new formSubDisp_File(_task);
             dlg.ShowDialog(this);
+            dlg.Dispose();
         }
         #endregion
 
@@ -853,7 +858,7 @@ namespace DORVEREN
                             _frmF1.Add(Common.CreateControlPos(c1));
 
                             //Lv2コントロールの中にコントロールがあるか調べる
-                            if (!(c is UserControl))
+                            if (!(c1 is UserControl))
                             {
                                 if (c1.HasChildren)
                                 {

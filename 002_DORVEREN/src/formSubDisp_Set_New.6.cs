@@ -58,6 +58,10 @@ namespace DORVEREN
                     {
                         ctrl0.Font = wfont;                        //フォントサイズを変更
                     }
+                    else
+                    {
+                        wfont.Dispose();
+                    }
 
                     // Borderless right-aligned labels are placed by their right edge instead of
                     // their left, so their text stays lined up on the right; bordered labels keep
@@ -110,6 +114,10 @@ namespace DORVEREN
                                 if (ctrl1 is Panel)
                                 {
                                     ctrl1.Font = wfont;                        //フォントサイズを変更
+                                }
+                                else
+                                {
+                                    wfont.Dispose();
                                 }
 
                                 if (ctrl1 is Label)

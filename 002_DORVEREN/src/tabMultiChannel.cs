@@ -613,12 +613,13 @@ namespace DORVEREN
                                     setFontSize, _uctF2[ctrIndex].FontStyle);
                                 
                                 //Font
-                                ctrF.Font = fnt;
+                                ctrG.Font = fnt;
                             }
                         }
                     }
                 }                
             }         
+            this.ResumeLayout();
         }
         #endregion
 

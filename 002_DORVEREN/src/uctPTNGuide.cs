@@ -151,6 +151,10 @@ namespace DORVEREN
 
             InitLang_uctPTNGuide();
 
+            // The curve is black and 2 wide until pColor or pWidth are set.
+            Graph.mPen.Color = Color.Black;
+            Graph.mPen.Width = 2;
+
             string Msg;
 
             try
@@ -250,8 +254,10 @@ namespace DORVEREN
             // The picture box gets a new blank image at the new size. Anything drawn earlier is
             // gone until ZikuPaint and PaintImage run again.
             bMap = new Bitmap(this.picBox.Width, this.picBox.Height);
+            Image oldImage = picBox.Image;
             picBox.Image = (Image)this.bMap.Clone();
             bMap.Dispose();
+            if (oldImage != null) oldImage.Dispose();
 
             ResumeLayout();
         }
@@ -395,7 +401,7 @@ namespace DORVEREN
             Graph0 = Graphics.FromImage(picBox_Image());
             Graph0.SmoothingMode = Graph.mPen.SmoothingMode;
 
-            myPen = new Pen(Color.Black, 2);
+            myPen = new Pen(Graph.mPen.Color, Graph.mPen.Width);
 
 
             for (int i = 0; i <= 16; i++)
@@ -487,6 +493,8 @@ namespace DORVEREN
                     }
                 }
             }
+            myPen.Dispose();
+            Graph0.Dispose();
             picBox.Refresh();
         }
 

@@ -78,6 +78,11 @@ namespace DORVEREN.Tests
                 Assert.Equal(Ecst._ATStat, t.Task.ComErrMk(1, "\u0015 4"));
                 Assert.Equal(Ecst._NG, t.Task.ComErrMk(1, "\u0015 9"));
                 Assert.Equal(Ecst._NG, t.Task.ComErrMk(1, "X"));
+
+                // protocol 2: a unit that does not answer
+                t.Task.PCA1Com.SelectProtocol = 2;
+                Assert.Equal(Ecst._NonRespon, t.Task.ComErrMk(1, ""));
+                t.Task.PCA1Com.SelectProtocol = 0;
             }
         }
 
@@ -108,6 +113,13 @@ namespace DORVEREN.Tests
                 Assert.Equal(Ecst._NonRespon, t.Task.Sendcomm.OneItemRead(3, 0xA0, 0, 0, 9));
                 Assert.True(t.Task.ComunicationError[3]);
             }
+        }
+
+        [Fact]
+        public void ApiWritesNumbersInBinaryDigitsAndShiftsThem()
+        {
+            Assert.Equal("0110", API.DecToBin(6));
+            Assert.Equal(10, API.RollRight(0xA0, 4));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DORVEREN;
 using Xunit;
@@ -59,6 +60,33 @@ namespace DORVEREN.Tests
                 foreach (string block in new[] { "grbPIDBlock", "grbWAITBlock", "grbEVTBlock", "grbOUTBlock" })
                     Assert.Equal("0123456789", string.Concat(Find<GroupBox>(screen, block).Controls.OfType<Label>()
                         .Where(l => l.Text.Length == 1).OrderBy(l => l.Left).Select(l => l.Text)));
+
+                // a click or a move over a header (row -1, as .NET's grid reports it) is no cell
+                var grid = Find<DataGridView>(screen, "gridViewPT1");
+                Func<string, MethodInfo> handler = name => typeof(formSubDisp_Set_New).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                handler("gridViewPT1_CellDoubleClick").Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(3, -1) });
+                handler("lstDataGridViews_MouseMove").Invoke(screen, new object[] { grid,
+                    new DataGridViewCellMouseEventArgs(3, -1, 0, 0, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0)) });
+
+                // copied data that a combo cannot show is reported, and the live data stays
+                var live = t.Task.DataRD;
+                t.Task.DataCopy[Common.GetDicKey(2, 64)] = 0;
+                t.Task.DataCopy[Common.GetDicKey(2, 159, 0)] = 99;
+                t.Task.RDFStat[2] = ERDFs._CopyData;
+                bool reported = false;
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                        if (box != null) { reported = true; box.Close(); }
+                    };
+                    timer.Start();
+                    t.Task.SubDispUpdateReq = true;
+                    Assert.True(StartTests.WaitFor(() => reported));
+                }
+                Assert.Same(live, t.Task.DataRD);
+                t.Task.RDFStat[2] = ERDFs._PCA1File;
                 screen.EndFlag = true;
             }
         }

@@ -149,6 +149,15 @@ namespace DORVEREN.Tests
                 Assert.Equal(Color.Blue, button.BackColor);
                 StartTests.WaitFor(() => false, 300);
                 Assert.Equal(Color.Blue, button.BackColor);
+
+                // a grid button cell flashes in its own colours and gets its colour back
+                var cell = new BlinkDataGridViewButton { BlinkOnBackColor = Color.Red, BlinkOffBackColor = Color.Blue, Interval = 100 };
+                cell.Style.BackColor = Color.Green;
+                cell.Blink(true);
+                Assert.Equal(Color.Red, cell.Style.BackColor);
+                Assert.True(StartTests.WaitFor(() => cell.Style.BackColor == Color.Blue, 2000));
+                cell.Blink(false);
+                Assert.Equal(Color.Green, cell.Style.BackColor);
             }
         }
     }
