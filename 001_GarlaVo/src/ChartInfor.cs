@@ -61,14 +61,11 @@ namespace GarlaVo
 	        EndTimes = new long[ChartInfor.CHART_MODE.MAX_MODE_NUMBER];
 	        SelectedDay = dtSelected.Ticks;
 	        StartTimes[ChartInfor.CHART_MODE.HOURS_MODE] = dtSelected.Ticks;
-	        // 864000000000 ticks is one day, so the default hour range runs from midnight to
-	        // midnight.
-	        EndTimes[ChartInfor.CHART_MODE.HOURS_MODE] = dtSelected.Ticks + 864000000000L;
+	        // The default hour range runs from midnight to midnight.
+	        EndTimes[ChartInfor.CHART_MODE.HOURS_MODE] = dtSelected.Ticks + TimeSpan.TicksPerDay;
 	        StartTimes[ChartInfor.CHART_MODE.DAY_MODE] = dtSelected.Ticks;
-	        // 6048000000000 ticks is seven days.
-	        EndTimes[ChartInfor.CHART_MODE.DAY_MODE] = dtSelected.Ticks + 6048000000000L;
-	        // 36000000000 ticks is one hour.
-	        AutoModeAsPeriod = 36000000000L;
+	        EndTimes[ChartInfor.CHART_MODE.DAY_MODE] = dtSelected.Ticks + 7 * TimeSpan.TicksPerDay;
+	        AutoModeAsPeriod = TimeSpan.TicksPerHour;
 	        CursorsVisible = true;
             XAxisMaxGrids = 48;
 	        YAxisMaxGrids = 22;
@@ -315,8 +312,7 @@ namespace GarlaVo
             // Counts calendar days between the start and end dates. Every mode except DAY_MODE
             // adds 1 to include the end day, because the DAY_MODE end date already has a day
             // added.
-            long lastDayAsTick = 864000000000L;
-            long dt = DateTimeCompare(GetEndDate(), GetStartDate(), lastDayAsTick);
+            long dt = DateTimeCompare(GetEndDate(), GetStartDate(), TimeSpan.TicksPerDay);
             if (ChartMode != 2)
             {
                 dt++;
@@ -325,10 +321,9 @@ namespace GarlaVo
         }
         public int GetChartTimeToNowAsDays()
         {
-            long lastDayAsTick = 864000000000L;
             // Counts the days from the start day to today, including today. The result is clamped
             // at 0 when today is before the start.
-            int days = (int)DateTimeCompare(DateTime.Now, GetStartDate(), lastDayAsTick);
+            int days = (int)DateTimeCompare(DateTime.Now, GetStartDate(), TimeSpan.TicksPerDay);
             days++;
             if (days < 0) days = 0;
             return days;
@@ -404,7 +399,7 @@ namespace GarlaVo
             else if (ChartMode == CHART_MODE.DAY_MODE)
             {
                 // Adds one day so that the whole last day is inside the range.
-                dtEnd = new DateTime(EndTimes[ChartMode] + 864000000000L);//1 day as ticks
+                dtEnd = new DateTime(EndTimes[ChartMode] + TimeSpan.TicksPerDay);
             }
             else
             {

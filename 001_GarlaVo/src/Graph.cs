@@ -127,8 +127,8 @@ namespace GarlaVo
             ReLocation();
             SaveSizes();
 
-            DgvColomnsDisable = new bool[12];
-            DgvColomnsWidth = new int[12];
+            DgvColomnsDisable = new bool[DGV_INDEX.COLOUMNS_NUMBERS];
+            DgvColomnsWidth = new int[DGV_INDEX.COLOUMNS_NUMBERS];
             // Default custom limits of plus and minus 100000.
             GraphLimitMode = LimitMode.Custom;
             LowCustomLimit = -100000;
@@ -316,27 +316,27 @@ namespace GarlaVo
                 // A fresh counter array is made on every start, so the counters restart at zero
                 // while the buffers are kept.
                 log_iLine = new int[31];
-                int aa = MyGraphSystemInfor.MySystemParamater.MyChartInfor.SampleTimeMin;
+                int sampleSeconds = MyGraphSystemInfor.MySystemParamater.MyChartInfor.SampleTimeMin;
                 if (MyGraphSystemInfor.MySystemParamater.MyChartInfor.SampleMode == ChartInfor.sampleMode.Minute)
-                    aa = aa * 60;
+                    sampleSeconds = sampleSeconds * 60;
                 // Samples per day for the log buffers: the sample time is in seconds, or in
                 // minutes when SampleMode is Minute and is then scaled by 60. Example: 10 s gives
                 // 86400 / 10 = 8640 samples, and 5 min gives 86400 / 300 = 288. A sample time of
                 // zero makes this division throw.
-                int dd = ((24 * 60 * 60) / aa);//1日のサンプリング数
+                int samplesPerDay = ((24 * 60 * 60) / sampleSeconds);//1日のサンプリング数
 
                 // The buffers are sized only when they are still null, so a later change of sample
                 // time or device count keeps the old dimensions. The first index runs over 31
                 // slots, matching log_iLine.
                 if (LogiLineTime == null)
-                    LogiLineTime = new DateTime[31, dd];
+                    LogiLineTime = new DateTime[31, samplesPerDay];
 
                 if (logdatabf == null)
                 {
                     // One row for each device and channel pair plus one extra row. Example: 4
                     // devices with 8 channels each gives 32 + 1 = 33 rows.
-                    int a1 = (MyGraphSystemInfor.MySystemParamater.DeviceConnect) * MyGraphSystemInfor.MySystemParamater.ChanelNoMax;
-                    logdatabf = new string[31, a1 + 1, dd];
+                    int chanelCount = MyGraphSystemInfor.MySystemParamater.DeviceConnect * MyGraphSystemInfor.MySystemParamater.ChanelNoMax;
+                    logdatabf = new string[31, chanelCount + 1, samplesPerDay];
                 }
                 // The running flag is raised before the logging and log-reading threads start, so
                 // they see the chart as running from their first pass.
@@ -387,27 +387,27 @@ namespace GarlaVo
 
                     // Only visible devices are in the display list, so a hidden device gives -1
                     // and no grid update or XML save follows.
-                    int aa = deviceDispList.IndexOf(MyGraphSystemInfor.MySystemParamater.DeviceInforList[index].MyDeviceNameInfor);
+                    int dispIndex = deviceDispList.IndexOf(MyGraphSystemInfor.MySystemParamater.DeviceInforList[index].MyDeviceNameInfor);
 
-                    if (aa >= 0)
+                    if (dispIndex >= 0)
                     {
                         // Each row's device cell is checked by position in the display list, so
                         // the cell items must stay in the same order as deviceDispList.
-                        if (aa < deviceDispList.Count)
-                            deviceDispList[aa].Name = name;
+                        if (dispIndex < deviceDispList.Count)
+                            deviceDispList[dispIndex].Name = name;
                         for (int i = 0; i < DataGridView1.RowCount; i++)
                         {
                             DataGridViewComboBoxCell ddlcell = (DataGridViewComboBoxCell)this.DataGridView1[DGV_INDEX.DEVICE_LIST, i];
                             if (ddlcell.Items != null)
-                                if (aa < ddlcell.Items.Count)
+                                if (dispIndex < ddlcell.Items.Count)
                                     if (ddlcell.Value != null)
-                                        if (aa == ddlcell.Items.IndexOf(ddlcell.Value))
+                                        if (dispIndex == ddlcell.Items.IndexOf(ddlcell.Value))
                                         {
                                             // Clearing the value before setting it again makes the
                                             // combo cell repaint the new name, because the item
                                             // object itself is unchanged.
                                             ddlcell.Value = null;
-                                            ddlcell.Value = deviceDispList[aa];
+                                            ddlcell.Value = deviceDispList[dispIndex];
                                         }
                         }
                         DataGridView1.RefreshEdit();
@@ -676,7 +676,7 @@ namespace GarlaVo
         public void ResetGraphScale(int DeviceNo, int ChanelNo, int flgs)
         {
             ChanelInfor chInf = IsAxistChanel(DeviceNo, ChanelNo);
-            bool aa = false;
+            bool reset = false;
             if (chInf != null)
             {
                 // A negative flgs resets every graph row that plots this channel. Otherwise flgs
@@ -689,8 +689,7 @@ namespace GarlaVo
                         {
                             gC.LowAxis = chInf.LowLimit;
                             gC.HighAxis = chInf.HighLimit;
-                            gC.LowAxis = chInf.LowLimit;
-                            aa = true;
+                            reset = true;
                         }
                     }
                 }
@@ -701,11 +700,10 @@ namespace GarlaVo
                     {
                         gC.LowAxis = chInf.LowLimit;
                         gC.HighAxis = chInf.HighLimit;
-                        gC.LowAxis = chInf.LowLimit;
-                        aa = true;
+                        reset = true;
                     }
                 }
-                if (aa)
+                if (reset)
                 {
                     // The redraw flag is raised only when at least one row was actually reset.
                     flgGraphDataChanged = true;
@@ -885,18 +883,18 @@ namespace GarlaVo
 
             // These indexes follow the order in which the columns were added above: color, value,
             // min, max, average, cursors and unit are display only.
-            DataGridView1.Columns[1].ReadOnly = true;
-            DataGridView1.Columns[6].ReadOnly = true;
-            DataGridView1.Columns[7].ReadOnly = true;
-            DataGridView1.Columns[8].ReadOnly = true;
-            DataGridView1.Columns[9].ReadOnly = true;
-            DataGridView1.Columns[10].ReadOnly = true;
-            DataGridView1.Columns[11].ReadOnly = true;
+            DataGridView1.Columns[DGV_INDEX.COLOR].ReadOnly = true;
+            DataGridView1.Columns[DGV_INDEX.VALUE].ReadOnly = true;
+            DataGridView1.Columns[DGV_INDEX.MIN_VALUE].ReadOnly = true;
+            DataGridView1.Columns[DGV_INDEX.MAX_VALUE].ReadOnly = true;
+            DataGridView1.Columns[DGV_INDEX.AVERAGE_VALUE].ReadOnly = true;
+            DataGridView1.Columns[DGV_INDEX.CURSORS].ReadOnly = true;
+            DataGridView1.Columns[DGV_INDEX.UNIT].ReadOnly = true;
 
             // An out-of-range saved selection is reset to -1 so it is not used against the new row
             // count.
             if (chartInf.GraphChanelSelectedIndex >= 0 && chartInf.GraphChanelSelectedIndex < DataGridView1.Rows.Count)
-                DataGridView1.CurrentCell = DataGridView1[0, chartInf.GraphChanelSelectedIndex];
+                DataGridView1.CurrentCell = DataGridView1[DGV_INDEX.DISPLAY, chartInf.GraphChanelSelectedIndex];
             else
                 chartInf.GraphChanelSelectedIndex = -1;
 

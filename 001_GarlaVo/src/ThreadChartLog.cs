@@ -109,11 +109,11 @@ namespace GarlaVo
 				if (_myGraph.chart_dis == true)
 				{//グラフ表示状態である
 					// Samples are only buffered up to the chart end date. DateTimeCompare with
-					// 864000000000 ticks (one day) is taken as a day difference, so logLine is the
+					// TimeSpan.TicksPerDay is taken as a day difference, so logLine is the
 					// day row relative to readLogStartDate.
-					if (_myGraph.DateTimeCompare(nowDate, chartInfor.GetEndDate(), 864000000000L) <= 0)
+					if (_myGraph.DateTimeCompare(nowDate, chartInfor.GetEndDate(), TimeSpan.TicksPerDay) <= 0)
 					{
-						int logLine = (int)_myGraph.DateTimeCompare(nowDate, _myGraph.readLogStartDate, 864000000000L);
+						int logLine = (int)_myGraph.DateTimeCompare(nowDate, _myGraph.readLogStartDate, TimeSpan.TicksPerDay);
 						if (logLine >= 0 && logLine < _myGraph.log_iLine.GetLength(0))
 						{
 							// After a dropout, a blank-time row is put in first so the chart

@@ -128,12 +128,12 @@ namespace GarlaVo
 					if ((this.flgLeftAxisLabelUpdate == true) && (indexGraphScale >= 0))
 					{
 						this.flgLeftAxisLabelUpdate = false;
-						GraphChanelInfor graphSetting2 = this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[indexGraphScale];
-						ChanelInfor myProPerty = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting2.DeviceSelected].ChanelInforList[graphSetting2.ChanelSelected];
+						GraphChanelInfor graphSetting = this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[indexGraphScale];
+						ChanelInfor myProPerty = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelInforList[graphSetting.ChanelSelected];
 						this.labelLeftAxisUnit.Text = myProPerty.Unit;
 						this.labelLeftAxisUnit.Size = TextRenderer.MeasureText(this.labelLeftAxisUnit.Text, this.labelLeftAxisUnit.Font);
 						this.labelLeftAxisUnit.Left = this.pictureBox1.Left - (this.labelLeftAxisUnit.Width + 5);
-						ChartInfor myChartInfor2 = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+						ChartInfor myChartInfor = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
 						Label control;
 						if (this.labelLeftAxisGrids != null)
 						{
@@ -158,9 +158,9 @@ namespace GarlaVo
 						}
 						// Step between grid lines; for example LowAxis 0, HighAxis 100 and 5 grids
 						// give a step of 20, labelled 0, 20, 40, 60, 80, 100.
-						double num = Convert.ToDouble(graphSetting2.HighAxis) - Convert.ToDouble(graphSetting2.LowAxis);
-						num /= (double)myChartInfor2.YAxisGrids;
-						for (int i = 0; i <= myChartInfor2.YAxisGrids; i++)
+						double step = graphSetting.HighAxis - graphSetting.LowAxis;
+						step /= myChartInfor.YAxisGrids;
+						for (int i = 0; i <= myChartInfor.YAxisGrids; i++)
 						{
 							Label label = new Label();
 							label.AutoSize = false;
@@ -172,21 +172,21 @@ namespace GarlaVo
 							// the printed ends.
 							if (i == 0)
 							{
-								text = myProPerty.MakeText(graphSetting2.LowAxis);
+								text = myProPerty.MakeText(graphSetting.LowAxis);
 							}
-							else if (i == myChartInfor2.YAxisGrids)
+							else if (i == myChartInfor.YAxisGrids)
 							{
-								text = myProPerty.MakeText(graphSetting2.HighAxis);
+								text = myProPerty.MakeText(graphSetting.HighAxis);
 							}
 							else
 							{
-								text = myProPerty.MakeText(Convert.ToDouble(graphSetting2.LowAxis) + (double)i * num);
+								text = myProPerty.MakeText(graphSetting.LowAxis + i * step);
 							}
 							label.Text = text;
 							Size textSize = TextRenderer.MeasureText(label.Text, label.Font);
 							// Label i sits on grid line i counted upward from the bottom edge of
 							// the picture box and is centred vertically on that line.
-							label.Top = this.pictureBox1.Top + this.pictureBox1.Height - i * this.pictureBox1.Height / myChartInfor2.YAxisGrids - textSize.Height / 2;
+							label.Top = this.pictureBox1.Top + this.pictureBox1.Height - i * this.pictureBox1.Height / myChartInfor.YAxisGrids - textSize.Height / 2;
 							label.Size = textSize;
 							label.Left = this.pictureBox1.Left - (label.Width + 5);
 							this.pictureBox1.Parent.Controls.Add(label);
@@ -194,44 +194,44 @@ namespace GarlaVo
 						}
 						// The wider of the bottom and top labels decides whether the labels fit in
 						// the space between the group box edge and the plot.
-						int num2 = TextRenderer.MeasureText(this.labelLeftAxisGrids[0].Text, this.labelLeftAxisGrids[0].Font).Width;
-						int num3 = TextRenderer.MeasureText(this.labelLeftAxisGrids[myChartInfor2.YAxisGrids].Text, this.labelLeftAxisGrids[myChartInfor2.YAxisGrids].Font).Width;
-						if (num2 < num3)
+						int labelWidth = TextRenderer.MeasureText(this.labelLeftAxisGrids[0].Text, this.labelLeftAxisGrids[0].Font).Width;
+						int topLabelWidth = TextRenderer.MeasureText(this.labelLeftAxisGrids[myChartInfor.YAxisGrids].Text, this.labelLeftAxisGrids[myChartInfor.YAxisGrids].Font).Width;
+						if (labelWidth < topLabelWidth)
 						{
-							num2 = num3;
+							labelWidth = topLabelWidth;
 						}
 						// Space available to the left of the plot; if the widest label is wider,
 						// every label is shrunk by the overflow and moved back against the plot.
-						int num4 = this.pictureBox1.Left - this.groupBoxMainGraph.Left - 2;
-						if (num2 > num4)
+						int space = this.pictureBox1.Left - this.groupBoxMainGraph.Left - 2;
+						if (labelWidth > space)
 						{
 							foreach (Label current in this.labelLeftAxisGrids)
 							{
-								current.Width += num4 - num2;
+								current.Width += space - labelWidth;
 								current.Left = this.pictureBox1.Left - (current.Width + 1);
 							}
 						}
 						// Total height the labels need when stacked; a ratio above 1.0 means they
 						// overlap.
-						int num5 = (this.labelLeftAxisGrids[0].Height + 1) * myChartInfor2.YAxisGrids;
-						double num6 = (double)num5;
-						num6 /= (double)this.pictureBox1.Height;
-						if (num6 > 1.0)
+						int stackHeight = (this.labelLeftAxisGrids[0].Height + 1) * myChartInfor.YAxisGrids;
+						double overlap = stackHeight;
+						overlap /= this.pictureBox1.Height;
+						if (overlap > 1.0)
 						{
 							// The whole part of the ratio gives how many labels to skip between
 							// visible ones; for example a ratio of 2.3 gives 2, so only every
 							// third label stays visible.
-							int num7 = 0;
-							while (num6 > 1.0)
+							int skip = 0;
+							while (overlap > 1.0)
 							{
-								num7++;
-								num6 -= 1.0;
+								skip++;
+								overlap -= 1.0;
 							}
 							// The top label, at index YAxisGrids, is outside this loop and
 							// therefore always keeps its visibility.
-							for (int i = 0; i < myChartInfor2.YAxisGrids; i++)
+							for (int i = 0; i < myChartInfor.YAxisGrids; i++)
 							{
-								if (i % (num7 + 1) > 0)
+								if (i % (skip + 1) > 0)
 								{
 									this.labelLeftAxisGrids[i].Visible = false;
 								}
@@ -253,11 +253,11 @@ namespace GarlaVo
 						if (this.flgRightAxisLabelUpdate)
 						{
 							this.flgRightAxisLabelUpdate = false;
-							GraphChanelInfor graphSetting3 = this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[this.rightAxisAutoDisplay];
-							ChanelInfor myProPerty = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting3.DeviceSelected].ChanelInforList[graphSetting3.ChanelSelected];
+							GraphChanelInfor graphSetting = this.MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[this.rightAxisAutoDisplay];
+							ChanelInfor myProPerty = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelInforList[graphSetting.ChanelSelected];
 							this.labelRightAxisUnit.Text = myProPerty.Unit;
 							this.labelRightAxisUnit.Size = TextRenderer.MeasureText(this.labelRightAxisUnit.Text, this.labelRightAxisUnit.Font);
-							ChartInfor myChartInfor2 = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+							ChartInfor myChartInfor = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
 							string text = "";
 							Label control;
 							if (this.labelRightAxisGrids != null)
@@ -278,9 +278,9 @@ namespace GarlaVo
 							{
 								this.labelRightAxisGrids = new List<Label>();
 							}
-							double num = Convert.ToDouble(graphSetting3.HighAxis) - Convert.ToDouble(graphSetting3.LowAxis);
-							num /= (double)myChartInfor2.YAxisGrids;
-							for (int i = 0; i <= myChartInfor2.YAxisGrids; i++)
+							double step = graphSetting.HighAxis - graphSetting.LowAxis;
+							step /= myChartInfor.YAxisGrids;
+							for (int i = 0; i <= myChartInfor.YAxisGrids; i++)
 							{
 								Label label = new Label();
 								label.AutoSize = false;
@@ -288,15 +288,15 @@ namespace GarlaVo
 								label.TextAlign = ContentAlignment.MiddleRight;
 								if (i == 0)
 								{
-									text = myProPerty.MakeText(graphSetting3.LowAxis);
+									text = myProPerty.MakeText(graphSetting.LowAxis);
 								}
-								else if (i == myChartInfor2.YAxisGrids)
+								else if (i == myChartInfor.YAxisGrids)
 								{
-									text = myProPerty.MakeText(graphSetting3.HighAxis);
+									text = myProPerty.MakeText(graphSetting.HighAxis);
 								}
 								else
 								{
-									text = myProPerty.MakeText(Convert.ToDouble(graphSetting3.LowAxis) + (double)i * num);
+									text = myProPerty.MakeText(graphSetting.LowAxis + i * step);
 								}
 								label.Text = text;
 								Size textSize = TextRenderer.MeasureText(label.Text, label.Font);
@@ -304,41 +304,41 @@ namespace GarlaVo
 								// The widest of the high and low texts fixes a common right edge,
 								// so all right axis labels line up on the right whatever their own
 								// width.
-								string text2 = myProPerty.MakeText(graphSetting3.HighAxis);
-								string text3 = myProPerty.MakeText(graphSetting3.LowAxis);
-								if (text2.Length < text3.Length)
+								string widestText = myProPerty.MakeText(graphSetting.HighAxis);
+								string lowText = myProPerty.MakeText(graphSetting.LowAxis);
+								if (widestText.Length < lowText.Length)
 								{
-									text2 = text3;
+									widestText = lowText;
 								}
-								int num8 = Math.Max(TextRenderer.MeasureText(text2, label.Font).Width, TextRenderer.MeasureText(myProPerty.MakeText(graphSetting3.HighAxis), label.Font).Width);
+								int labelWidth = Math.Max(TextRenderer.MeasureText(widestText, label.Font).Width, TextRenderer.MeasureText(myProPerty.MakeText(graphSetting.HighAxis), label.Font).Width);
 								// Space between the right edge of the plot and the right edge of
 								// the group box, less a 10 pixel margin; labels that are wider are
 								// cut down to fit it.
-								int num4 = this.groupBoxMainGraph.Left + this.groupBoxMainGraph.Width - (this.pictureBox1.Left + this.pictureBox1.Width) - 10;
-								if (num8 > num4)
+								int space = this.groupBoxMainGraph.Left + this.groupBoxMainGraph.Width - (this.pictureBox1.Left + this.pictureBox1.Width) - 10;
+								if (labelWidth > space)
 								{
-									label.Width -= num8 - num4;
-									num8 = num4;
+									label.Width -= labelWidth - space;
+									labelWidth = space;
 								}
-								label.Left = this.pictureBox1.Left + this.pictureBox1.Width + 5 + num8 - label.Width;
-								label.Top = this.pictureBox1.Top + this.pictureBox1.Height - i * this.pictureBox1.Height / myChartInfor2.YAxisGrids - label.Height / 2;
+								label.Left = this.pictureBox1.Left + this.pictureBox1.Width + 5 + labelWidth - label.Width;
+								label.Top = this.pictureBox1.Top + this.pictureBox1.Height - i * this.pictureBox1.Height / myChartInfor.YAxisGrids - label.Height / 2;
 								this.pictureBox1.Parent.Controls.Add(label);
 								this.labelRightAxisGrids.Add(label);
 							}
-							int num5 = (this.labelRightAxisGrids[0].Height + 1) * myChartInfor2.YAxisGrids;
-							double num6 = (double)num5;
-							num6 /= (double)this.pictureBox1.Height;
-							if (num6 > 1.0)
+							int stackHeight = (this.labelRightAxisGrids[0].Height + 1) * myChartInfor.YAxisGrids;
+							double overlap = stackHeight;
+							overlap /= this.pictureBox1.Height;
+							if (overlap > 1.0)
 							{
-								int num7 = 0;
-								while (num6 > 1.0)
+								int skip = 0;
+								while (overlap > 1.0)
 								{
-									num7++;
-									num6 -= 1.0;
+									skip++;
+									overlap -= 1.0;
 								}
-								for (int i = 0; i < myChartInfor2.YAxisGrids; i++)
+								for (int i = 0; i < myChartInfor.YAxisGrids; i++)
 								{
-									if (i % (num7 + 1) > 0)
+									if (i % (skip + 1) > 0)
 									{
 										this.labelRightAxisGrids[i].Visible = false;
 									}
@@ -378,19 +378,19 @@ namespace GarlaVo
 						if (this.flgXAxisLabelUpdate)
 						{
 							this.flgXAxisLabelUpdate = false;
-							ChartInfor myChartInfor2 = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
-							double num = 0.0;
-							long ticks = myChartInfor2.GetStartDate().Ticks;
-							long ticks2 = myChartInfor2.GetEndDate().Ticks;
+							ChartInfor myChartInfor = this.MyGraphSystemInfor.MySystemParamater.MyChartInfor;
+							double step = 0.0;
+							long startTicks = myChartInfor.GetStartDate().Ticks;
+							long endTicks = myChartInfor.GetEndDate().Ticks;
 							// Length of the time window in ticks; after dividing by XAxisGrids it
 							// is the tick step between X labels.
-							num = (double)(ticks2 - ticks);
-							if (myChartInfor2.ChartMode == 2)
+							step = endTicks - startTicks;
+							if (myChartInfor.ChartMode == 2)
 							{
 								this.labelXAxisUnit.Text = Properties.Resources.uiTxtLabelDay;
 								this.labelHoursModeOfDay.Text = "";
 							}
-							else if (myChartInfor2.ChartMode == 0)
+							else if (myChartInfor.ChartMode == 0)
 							{
 								this.labelXAxisUnit.Text = Properties.Resources.uiTxtLabelHours;
 								this.labelHoursModeOfDay.Text = "";
@@ -419,9 +419,9 @@ namespace GarlaVo
 							{
 								this.labelXAxisGrids = new List<RotationLabel>();
 							}
-							num /= (double)myChartInfor2.XAxisGrids;
-							string str = "";
-							for (int i = 0; i <= myChartInfor2.XAxisGrids; i++)
+							step /= myChartInfor.XAxisGrids;
+							string widestText = "";
+							for (int i = 0; i <= myChartInfor.XAxisGrids; i++)
 							{
 								RotationLabel label = new RotationLabel();
 								label.Font = this.labelXAxisUnit.Font;
@@ -432,64 +432,64 @@ namespace GarlaVo
 								DateTime theDate;
 								if (i == 0)
 								{
-									theDate = new DateTime(ticks);
+									theDate = new DateTime(startTicks);
 									// The date of the left edge is shown once under the first
 									// label instead of being repeated on every label.
 									this.labelHoursModeOfDay.Text = theDate.ToShortDateString();
 								}
-								else if (i == myChartInfor2.XAxisGrids)
+								else if (i == myChartInfor.XAxisGrids)
 								{
-									theDate = new DateTime(ticks2);
+									theDate = new DateTime(endTicks);
 								}
 								else
 								{
-									theDate = new DateTime(ticks + (long)((double)i * num));
+									theDate = new DateTime(startTicks + (long)(i * step));
 								}
-								if (myChartInfor2.ChartMode == 2)
+								if (myChartInfor.ChartMode == 2)
 								{
-									// 864000000000 is the number of ticks in one day. When the
+									// When the
 									// window holds exactly one day per grid, the labels show only
 									// the day number; otherwise they show the time, with the day
 									// on a second line.
-									long num2 = (ticks2 - ticks) / 864000000000L;
-									if (num2 == (long)myChartInfor2.XAxisGrids)
+									long days = (endTicks - startTicks) / TimeSpan.TicksPerDay;
+									if (days == myChartInfor.XAxisGrids)
 									{
 										label.Text = theDate.Day.ToString();
-										// str keeps the longest time text and is used as a common
+										// widestText keeps the longest time text and is used as a common
 										// width, so every label is centred by the same offset on
 										// its grid line.
-										if (str.Length < label.Text.Length)
+										if (widestText.Length < label.Text.Length)
 										{
-											str = label.Text;
+											widestText = label.Text;
 										}
 										this.labelXAxisUnit.Text = Properties.Resources.uiTxtLabelDay;
 									}
 									else
 									{
 										label.Text = this.MakeShortTimeAsString(theDate);
-										if (str.Length < label.Text.Length)
+										if (widestText.Length < label.Text.Length)
 										{
-											str = label.Text;
+											widestText = label.Text;
 										}
 										label.Text = label.Text + "\n" + theDate.Day.ToString();
 										this.labelXAxisUnit.Text = Properties.Resources.uiTxtLabelXLabelFormat + "\n" + Properties.Resources.uiTxtLabelDay;
 									}
 								}
-								else if (myChartInfor2.ChartMode == 0)
+								else if (myChartInfor.ChartMode == 0)
 								{
 									label.Text = this.MakeShortTimeAsString(theDate);
-									if (str.Length < label.Text.Length)
+									if (widestText.Length < label.Text.Length)
 									{
-										str = label.Text;
+										widestText = label.Text;
 									}
 									this.labelXAxisUnit.Text = Properties.Resources.uiTxtLabelXLabelFormat;
 								}
 								else
 								{
 									label.Text = this.MakeShortTimeAsString(theDate);
-									if (str.Length < label.Text.Length)
+									if (widestText.Length < label.Text.Length)
 									{
-										str = label.Text;
+										widestText = label.Text;
 									}
 									this.labelXAxisUnit.Text = Properties.Resources.uiTxtLabelXLabelFormat;
 								}
@@ -498,29 +498,29 @@ namespace GarlaVo
 								// clipping the last character.
 								textSize.Width++;
 								label.Size = textSize;
-								label.Left = this.pictureBox1.Left + this.pictureBox1.Width * i / myChartInfor2.XAxisGrids - TextRenderer.MeasureText(str, label.Font).Width / 2;
+								label.Left = this.pictureBox1.Left + this.pictureBox1.Width * i / myChartInfor.XAxisGrids - TextRenderer.MeasureText(widestText, label.Font).Width / 2;
 								this.pictureBox1.Parent.Controls.Add(label);
 								this.labelXAxisGrids.Add(label);
 							}
 							this.labelHoursModeOfDay.Left = this.labelXAxisGrids[0].Left;
 							this.labelHoursModeOfDay.Top = this.labelXAxisGrids[0].Top + this.labelXAxisGrids[0].Height;
-							int num3 = TextRenderer.MeasureText(str, this.labelXAxisGrids[0].Font).Width;
+							int labelsWidth = TextRenderer.MeasureText(widestText, this.labelXAxisGrids[0].Font).Width;
 							// Width the X labels need side by side; the skip rule then matches the
 							// Y axis, and for example a ratio of 1.5 keeps every second label.
-							num3 = (num3 + 1) * myChartInfor2.XAxisGrids;
-							double num4 = (double)num3;
-							num4 /= (double)this.pictureBox1.Width;
-							if (num4 > 1.0)
+							labelsWidth = (labelsWidth + 1) * myChartInfor.XAxisGrids;
+							double overlap = labelsWidth;
+							overlap /= this.pictureBox1.Width;
+							if (overlap > 1.0)
 							{
-								int num5 = 0;
-								while (num4 > 1.0)
+								int skip = 0;
+								while (overlap > 1.0)
 								{
-									num5++;
-									num4 -= 1.0;
+									skip++;
+									overlap -= 1.0;
 								}
 								for (int i = 0; i < this.labelXAxisGrids.Count; i++)
 								{
-									if (i % (num5 + 1) > 0)
+									if (i % (skip + 1) > 0)
 									{
 										this.labelXAxisGrids[i].Visible = false;
 									}
@@ -532,9 +532,8 @@ namespace GarlaVo
 							}
 							// The X labels are brought to the front so the plot and other controls
 							// do not cover them.
-							foreach (RotationLabel current2 in this.labelXAxisGrids)
+							foreach (RotationLabel label in this.labelXAxisGrids)
 							{
-								Label label = (Label)current2;
 								label.BringToFront();
 							}
 							this.labelXAxisUnit.BringToFront();
@@ -665,7 +664,7 @@ namespace GarlaVo
 					}
 					tenkey.BackColor = this.BackColor;
 					tenkey.SettingChanged += new Tenkey.SettingEventHandler(this.Tenkey_OnvalueChanged);
-					DialogResult dialogResult = tenkey.ShowDialog();
+					tenkey.ShowDialog();
 					tenkey.Dispose();
 				}
 			}
@@ -718,8 +717,8 @@ namespace GarlaVo
 			// again in CellValueChanged.
 			if (e.KeyChar != '.' && e.KeyChar != '\r' && e.KeyChar != '\b' && e.KeyChar != '-' && e.KeyChar != '.')  
 			{
-				int num;
-				if (!int.TryParse(e.KeyChar.ToString(), out num))
+				int digit;
+				if (!int.TryParse(e.KeyChar.ToString(), out digit))
 				{
 					e.Handled = true;
 				}
@@ -752,11 +751,11 @@ namespace GarlaVo
 					{
 					case DGV_INDEX.DEVICE_LIST:
 						{
-							DataGridViewComboBoxCell dataGridViewComboBoxCell = (DataGridViewComboBoxCell)dataGridView[e.ColumnIndex, e.RowIndex];
+							DataGridViewComboBoxCell deviceCell = (DataGridViewComboBoxCell)dataGridView[e.ColumnIndex, e.RowIndex];
 							
 							try
 							{
-								DeviceInfor.DeviceNameInfor deviceNameInfor = DeviceNameOf(dataGridViewComboBoxCell.Value);
+								DeviceInfor.DeviceNameInfor deviceNameInfor = DeviceNameOf(deviceCell.Value);
 								if (deviceNameInfor != null)
 								{
 									graphSetting.DeviceSelected = deviceNameInfor.Index;
@@ -767,20 +766,20 @@ namespace GarlaVo
 								graphSetting.DeviceSelected = 0;
 							}
 							
-							DataGridViewComboBoxCell dataGridViewComboBoxCell2 = (DataGridViewComboBoxCell)dataGridView[DGV_INDEX.CHANEL_LIST, e.RowIndex];
+							DataGridViewComboBoxCell chanelCell = (DataGridViewComboBoxCell)dataGridView[DGV_INDEX.CHANEL_LIST, e.RowIndex];
 							// The old channel index is carried over to the new device when it is
 							// still in range; otherwise it falls back to 0.
 							int chanelSelected = graphSetting.ChanelSelected;
 							// The value is cleared before the items are replaced, because a combo
 							// cell whose value is not in its item list raises a DataError.
-							dataGridViewComboBoxCell2.Value = null;
-							dataGridViewComboBoxCell2.Items.Clear();
+							chanelCell.Value = null;
+							chanelCell.Items.Clear();
 							List<string> list = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelNameDispList();
 							foreach (string text in list)
 							{
-								dataGridViewComboBoxCell2.Items.Add(text);
+								chanelCell.Items.Add(text);
 							}
-							if (chanelSelected >= dataGridViewComboBoxCell2.Items.Count)
+							if (chanelSelected >= chanelCell.Items.Count)
 							{
 								graphSetting.ChanelSelected = 0;
 							}
@@ -791,17 +790,17 @@ namespace GarlaVo
 							
 							try
 							{
-								dataGridViewComboBoxCell2.Value = dataGridViewComboBoxCell2.Items[graphSetting.ChanelSelected];
+								chanelCell.Value = chanelCell.Items[graphSetting.ChanelSelected];
 							}
 							catch (ArgumentOutOfRangeException)
 							{
-								if (dataGridViewComboBoxCell2.Items.Count > 0)
+								if (chanelCell.Items.Count > 0)
 								{
-									dataGridViewComboBoxCell2.Value = dataGridViewComboBoxCell2.Items[0];
+									chanelCell.Value = chanelCell.Items[0];
 								}
 								else
 								{
-									dataGridViewComboBoxCell2.Value = null;
+									chanelCell.Value = null;
 								}
 							}
 
@@ -811,14 +810,14 @@ namespace GarlaVo
 						}
 					case DGV_INDEX.CHANEL_LIST:
 						{
-							DataGridViewComboBoxCell dataGridViewComboBoxCell3 = (DataGridViewComboBoxCell)dataGridView[e.ColumnIndex, e.RowIndex];
+							DataGridViewComboBoxCell chanelCell = (DataGridViewComboBoxCell)dataGridView[e.ColumnIndex, e.RowIndex];
 							
 							try
 							{
-								int num = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelNameList().IndexOf((string)dataGridViewComboBoxCell3.Value);
-								if (num >= 0)
+								int chanelIndex = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelNameList().IndexOf((string)chanelCell.Value);
+								if (chanelIndex >= 0)
 								{
-									graphSetting.ChanelSelected = num;
+									graphSetting.ChanelSelected = chanelIndex;
 								}
 							}
 							catch (ArgumentNullException)
@@ -843,10 +842,10 @@ namespace GarlaVo
 							{
 								break;
 							}
-							ChanelInfor myProperty3 = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelInforList[graphSetting.ChanelSelected];
+							ChanelInfor myProperty = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelInforList[graphSetting.ChanelSelected];
 							if (this.IsNumeric(dataGridView[DGV_INDEX.LOW_LIMIT, e.RowIndex].Value.ToString()))
 							{
-								double num6 = Convert.ToDouble(dataGridView[DGV_INDEX.LOW_LIMIT, e.RowIndex].Value);
+								double lowValue = Convert.ToDouble(dataGridView[DGV_INDEX.LOW_LIMIT, e.RowIndex].Value);
 								double highAxis = graphSetting.HighAxis;
 								double lowAxisLimit;
 								switch (this.GraphLimitMode)
@@ -855,7 +854,7 @@ namespace GarlaVo
 									lowAxisLimit = this.LowCustomLimit;
 									break;
 								case LimitMode.FollowChanel:
-									lowAxisLimit = myProperty3.LowLimit;
+									lowAxisLimit = myProperty.LowLimit;
 									break;
 								default:
 									lowAxisLimit = graphSetting.LowAxisLimit;
@@ -865,11 +864,11 @@ namespace GarlaVo
 								// strictly below the current high value. An out-of-range number is
 								// not saved, but the typed text stays in the cell until the next
 								// timer tick overwrites it.
-								if (num6 >= lowAxisLimit && num6 < highAxis)
+								if (lowValue >= lowAxisLimit && lowValue < highAxis)
 								{
 									// Rounding through MakeText stores the value at the channel's
 									// display precision.
-									graphSetting.LowAxis = Convert.ToDouble(myProperty3.MakeText(num6));
+									graphSetting.LowAxis = Convert.ToDouble(myProperty.MakeText(lowValue));
 									this.flgGraphDataChanged = true;
 									this.flgXMLFileSave = true; //auto save
 								}
@@ -878,7 +877,7 @@ namespace GarlaVo
 							{
 								// Text that is not a number is replaced straight away by the
 								// stored value.
-								dataGridView[DGV_INDEX.LOW_LIMIT, e.RowIndex].Value = myProperty3.MakeText(graphSetting.LowAxis);
+								dataGridView[DGV_INDEX.LOW_LIMIT, e.RowIndex].Value = myProperty.MakeText(graphSetting.LowAxis);
 							}
 							break;
 						}
@@ -888,10 +887,10 @@ namespace GarlaVo
 							{
 								break;
 							}
-							ChanelInfor myProperty4 = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelInforList[graphSetting.ChanelSelected];
+							ChanelInfor myProperty = this.MyGraphSystemInfor.MySystemParamater.DeviceInforList[graphSetting.DeviceSelected].ChanelInforList[graphSetting.ChanelSelected];
 							if (this.IsNumeric(dataGridView[DGV_INDEX.HIGH_LIMIT, e.RowIndex].Value.ToString()))
 							{
-								double num6 = Convert.ToDouble(dataGridView[DGV_INDEX.HIGH_LIMIT, e.RowIndex].Value);
+								double highValue = Convert.ToDouble(dataGridView[DGV_INDEX.HIGH_LIMIT, e.RowIndex].Value);
 								double lowAxis = graphSetting.LowAxis;
 								double highAxisLimit;
 								switch (this.GraphLimitMode)
@@ -900,7 +899,7 @@ namespace GarlaVo
 									highAxisLimit = this.HighCustomLimit;
 									break;
 								case LimitMode.FollowChanel:
-									highAxisLimit = myProperty4.HighLimit;
+									highAxisLimit = myProperty.HighLimit;
 									break;
 								default:
 									highAxisLimit = graphSetting.HighAxisLimit;
@@ -908,16 +907,16 @@ namespace GarlaVo
 								}
 								// The high value must be strictly above the current low value and
 								// at or below the mode's upper limit.
-								if (num6 > lowAxis && num6 <= highAxisLimit)
+								if (highValue > lowAxis && highValue <= highAxisLimit)
 								{
-									graphSetting.HighAxis = Convert.ToDouble(myProperty4.MakeText(num6));
+									graphSetting.HighAxis = Convert.ToDouble(myProperty.MakeText(highValue));
 									this.flgGraphDataChanged = true;
 									this.flgXMLFileSave = true; //auto save
 								}
 							}
 							else
 							{
-								dataGridView[DGV_INDEX.HIGH_LIMIT, e.RowIndex].Value = myProperty4.MakeText(graphSetting.HighAxis);
+								dataGridView[DGV_INDEX.HIGH_LIMIT, e.RowIndex].Value = myProperty.MakeText(graphSetting.HighAxis);
 							}
 							break;
 						}
@@ -945,8 +944,8 @@ namespace GarlaVo
 		
 		private bool IsNumeric(string str)
 		{
-			double num;
-			return double.TryParse(str, NumberStyles.Float | NumberStyles.AllowThousands, null, out num);
+			double value;
+			return double.TryParse(str, NumberStyles.Float | NumberStyles.AllowThousands, null, out value);
 		}
 		
 		private void DataGridView1_CurrentCellDirtyStateChanged(object sender, EventArgs e)

@@ -457,11 +457,11 @@ namespace GarlaVo
             // column is not disabled, and its cells are blanked when cursors are turned off.
             if(!DgvColomnsDisable[10])
             {
-                DataGridView1.Columns[10].Visible = chartInfor.CursorsVisible;
+                DataGridView1.Columns[DGV_INDEX.CURSORS].Visible = chartInfor.CursorsVisible;
             }
             else
             {
-                DataGridView1.Columns[10].Visible = false;
+                DataGridView1.Columns[DGV_INDEX.CURSORS].Visible = false;
             }
             ResizeGgvColumns();
 
@@ -469,7 +469,7 @@ namespace GarlaVo
             {
                 for (int i = 0; i < DataGridView1.Rows.Count; i++)
                 {
-                    DataGridViewTextBoxCell currentCell = (DataGridViewTextBoxCell)DataGridView1[10, i];
+                    DataGridViewTextBoxCell currentCell = (DataGridViewTextBoxCell)DataGridView1[DGV_INDEX.CURSORS, i];
                     currentCell.Value = "";
                 }
             }
@@ -543,28 +543,25 @@ namespace GarlaVo
         private void ButtonHoursModeOfDayDown_Click(object sender, EventArgs e)
         {
             DateTimePicker dateTimePicker = DateTimePickerHoursModeOfDay;
-            // Steps back exactly one day: 1000 * 60 * 60 * 10000 ticks is one hour, times 24 is
-            // 864,000,000,000 ticks. The result is clamped to MinDate so that assigning it to the
+            // Steps back exactly one day. The result is clamped to MinDate so that assigning it to the
             // picker cannot go below its lower bound.
-            long tickdd = dateTimePicker.Value.Ticks - (long)1000*60*60*10000L*24L;
+            long tickdd = dateTimePicker.Value.Ticks - TimeSpan.TicksPerDay;
             if(tickdd < dateTimePicker.MinDate.Ticks)
             {
                 tickdd = dateTimePicker.MinDate.Ticks;
             }
-            System.DateTime dt = new DateTime(dateTimePicker.Value.Ticks - (long)1000 * 60 * 60 * 10000);
             dateTimePicker.Value = new DateTime(tickdd);
         }
         private void ButtonHoursModeOfDayUp_Click(object sender, EventArgs e)
         {
             DateTimePicker dateTimePicker = DateTimePickerHoursModeOfDay;
-            // Steps forward one day, using the same 864,000,000,000 ticks as the down button, and
+            // Steps forward one day, as the down button steps back, and
             // clamps the result to MaxDate so the picker value stays within its upper bound.
-            long tickdd = dateTimePicker.Value.Ticks + (long)1000*60*60*10000L*24L;
+            long tickdd = dateTimePicker.Value.Ticks + TimeSpan.TicksPerDay;
             if (tickdd > dateTimePicker.MaxDate.Ticks)
             {
                 tickdd = dateTimePicker.MaxDate.Ticks;
             }
-            System.DateTime dt = new DateTime(tickdd);
             dateTimePicker.Value = new DateTime(tickdd);
         }
         private void DateTimePickerHoursModeOfStart_ValueChanged(object sender, EventArgs e)
@@ -1002,10 +999,10 @@ namespace GarlaVo
                 {
                     comboBoxXaxisGrids.Items.Add(i);
                 }
-                // 864,000,000,000 ticks is one day. A span of 0 to 3 whole days picks the default
+                // A span of 0 to 3 whole days picks the default
                 // grid count from hourss. Any longer span keeps the day count itself as the
                 // default, with a minimum of 1.
-                int item = (int)(chartInfor.GetChartTime() / 864000000000L);//day
+                int item = (int)(chartInfor.GetChartTime() / TimeSpan.TicksPerDay);//day
                 if (item >= 0 && item < hourss.Length)
                 {
                     item = hourss[item];
@@ -1024,10 +1021,10 @@ namespace GarlaVo
                 {
                     comboBoxXaxisGrids.Items.Add(i);
                 }
-                // 36,000,000,000 ticks is one hour. A span of 0 to 4 whole hours picks the default
+                // A span of 0 to 4 whole hours picks the default
                 // from days. A longer span keeps the hour count, and a negative result is raised
                 // to 1.
-                int item = (int)(chartInfor.GetChartTime() / 36000000000L);//hour
+                int item = (int)(chartInfor.GetChartTime() / TimeSpan.TicksPerHour);//hour
                 if (item >= 0 && item < days.Length)
                 {
                     item = days[item];

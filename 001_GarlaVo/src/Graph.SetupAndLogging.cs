@@ -16,33 +16,9 @@ namespace GarlaVo
     {
         #region イベント
 
-        #region デバッグ用
-
-
-        #endregion
-
-        #region 更新用参照
-
-
-        #endregion
-
-        #region ボタンの背景色
-
-
-        #endregion
-
-        #region ヘッダのデバイス名を固定
-
-
-        #endregion
-
         #region dgv
 
         #region と横幅表示モード
-
-
-
-
 
         /// <summary>
         /// dgvの列の横幅値をリサイズ
@@ -94,13 +70,13 @@ namespace GarlaVo
                     if (DataGridView1.Columns.Count > 9)
                     {
                         var nWidth = 1.35f;
-                        nWidth *= DataGridView1.Columns[9].Width;
-                        DataGridView1.Columns[9].Width = (int) nWidth;
+                        nWidth *= DataGridView1.Columns[DGV_INDEX.AVERAGE_VALUE].Width;
+                        DataGridView1.Columns[DGV_INDEX.AVERAGE_VALUE].Width = (int) nWidth;
                     }
                     if (DataGridView1.Columns.Count > 2)
-                        DataGridView1.Columns[2].Width *= 2;
+                        DataGridView1.Columns[DGV_INDEX.DEVICE_LIST].Width *= 2;
                     if (DataGridView1.Columns.Count > 3)
-                        DataGridView1.Columns[3].Width *= 2;
+                        DataGridView1.Columns[DGV_INDEX.CHANEL_LIST].Width *= 2;
 
                     break;
                 // DgvColomnsWidth holds per-mille of the control width, indexed like the columns.
@@ -185,16 +161,16 @@ namespace GarlaVo
                     #region DGV　表示 Cell作成
 
                     //表示チェック
-                    var theCheckbox = (DataGridViewCheckBoxCell) DataGridView1[0, nIndex];
+                    var theCheckbox = (DataGridViewCheckBoxCell) DataGridView1[DGV_INDEX.DISPLAY, nIndex];
                     theCheckbox.Value = graphChanelInfor.DisplayEnable;
 
                     //カラー                                            
-                    var colorTextBox = (DataGridViewTextBoxCell) DataGridView1[1, nIndex];
+                    var colorTextBox = (DataGridViewTextBoxCell) DataGridView1[DGV_INDEX.COLOR, nIndex];
                     colorTextBox.Style.BackColor = graphChanelInfor.GetRBGColor();
                     colorTextBox.Style.SelectionBackColor = colorTextBox.Style.BackColor;
 
                     #region デバイス
-                    var deviceCell = (DataGridViewComboBoxCell) DataGridView1[2, nIndex];
+                    var deviceCell = (DataGridViewComboBoxCell) DataGridView1[DGV_INDEX.DEVICE_LIST, nIndex];
                     // The value is cleared before the items so the cell never holds a value that
                     // is no longer in its list.
                     deviceCell.Value = null;
@@ -242,7 +218,7 @@ namespace GarlaVo
 
                     #region チャンネル名前
                     //チャンネル名前
-                    var chanelCell = (DataGridViewComboBoxCell) DataGridView1[3, nIndex];
+                    var chanelCell = (DataGridViewComboBoxCell) DataGridView1[DGV_INDEX.CHANEL_LIST, nIndex];
                     //チャンネル名変更後デバイスが変更される可能性ある
                     chanelCell.Value = null;
                     chanelCell.Items.Clear();
@@ -286,13 +262,13 @@ namespace GarlaVo
                                 deviceInfor.ChanelInforList[graphChanelInfor.ChanelSelected];
                         // Columns 4 and 5 show the axis range, 6 to 9 are emptied and 11 gets the
                         // unit. Column 10 is left as it is.
-                        DataGridView1[4, nIndex].Value = chanelInfor.MakeText(graphChanelInfor.LowAxis);
-                        DataGridView1[5, nIndex].Value = chanelInfor.MakeText(graphChanelInfor.HighAxis);
-                        DataGridView1[6, nIndex].Value = "";
-                        DataGridView1[7, nIndex].Value = "";
-                        DataGridView1[8, nIndex].Value = "";
-                        DataGridView1[9, nIndex].Value = "";
-                        DataGridView1[11, nIndex].Value = chanelInfor.Unit;
+                        DataGridView1[DGV_INDEX.LOW_LIMIT, nIndex].Value = chanelInfor.MakeText(graphChanelInfor.LowAxis);
+                        DataGridView1[DGV_INDEX.HIGH_LIMIT, nIndex].Value = chanelInfor.MakeText(graphChanelInfor.HighAxis);
+                        DataGridView1[DGV_INDEX.VALUE, nIndex].Value = "";
+                        DataGridView1[DGV_INDEX.MIN_VALUE, nIndex].Value = "";
+                        DataGridView1[DGV_INDEX.MAX_VALUE, nIndex].Value = "";
+                        DataGridView1[DGV_INDEX.AVERAGE_VALUE, nIndex].Value = "";
+                        DataGridView1[DGV_INDEX.UNIT, nIndex].Value = chanelInfor.Unit;
                     }
                     #endregion
                 }

@@ -19,8 +19,8 @@ namespace GarlaVo
         /// </summary>
         private void ResizeControls()
         {
-            float num5;
-            float num6;
+            float scaleX;
+            float scaleY;
             int strLen = 10;
 
             int index = 0;
@@ -28,20 +28,14 @@ namespace GarlaVo
             // Scale factors are the current size divided by the recorded size, computed in float
             // so a shrink gives a fraction instead of truncating to zero. If _uctWidth or
             // _uctHeight is zero the factor becomes infinity or NaN.
-            num5 = this.Width;
-            num5 /= _uctWidth;
-            num6 = this.Height;
-            num6 /= _uctHeight;
+            scaleX = this.Width;
+            scaleX /= _uctWidth;
+            scaleY = this.Height;
+            scaleY /= _uctHeight;
             // Layout is suspended while many controls are moved and resized.
             this.SuspendLayout();
             int height;
-            int left;
-
-            Font font;
-            Font myFont;
-            Font font3;
-            Font font5;
-            Font font7;
+            int width;
 
             IEnumerator enumerator = default(IEnumerator);
             try
@@ -59,16 +53,16 @@ namespace GarlaVo
                         // Position and size always scale from the recorded values, never from the
                         // current ones, so repeated resizes do not accumulate rounding error. The
                         // int casts truncate, so 1.5 * 7 gives 10.
-                        current.Left = (int)(num5 * _uctF0[index].Left);
-                        current.Top = (int)(num6 * _uctF0[index].Top);
-                        left = (int)(num5 * _uctF0[index].Width);
-                        height = (int)(num6 * _uctF0[index].Height);
-                        current.Size = new Size(left, height);
+                        current.Left = (int)(scaleX * _uctF0[index].Left);
+                        current.Top = (int)(scaleY * _uctF0[index].Top);
+                        width = (int)(scaleX * _uctF0[index].Width);
+                        height = (int)(scaleY * _uctF0[index].Height);
+                        current.Size = new Size(width, height);
                         // The font scales by the smaller of the two factors so text fits when the
                         // aspect ratio changes. A font recorded below 13pt is capped at 12pt, and
                         // every font is floored at 9pt. Example: 10pt at factors 1.6 and 1.4 gives
                         // 14, which is capped to 12. 20pt at 0.4 gives 8, which is raised to 9.
-                        strLen = (int)(_uctF0[index].FontSize * Math.Min(num5, num6));
+                        strLen = (int)(_uctF0[index].FontSize * Math.Min(scaleX, scaleY));
                         if (_uctF0[index].FontSize < 13f)
                         {
                             if (strLen > 12)
@@ -83,8 +77,7 @@ namespace GarlaVo
                         // The style comes from the recorded entry, so a style changed at runtime
                         // is replaced on resize. A new Font is created for each control on every
                         // resize.
-                        font = new Font(_uctF0[index].FontName, (float)strLen, _uctF0[index].FontStyle);
-                        current.Font = font;
+                        current.Font = new Font(_uctF0[index].FontName, strLen, _uctF0[index].FontStyle);
                         if (current.HasChildren)
                         {
                             IEnumerator enumerator2 = default(IEnumerator);
@@ -97,14 +90,14 @@ namespace GarlaVo
                                     index = SearchCtrlIndex(current2, _uctF1);
                                     if (index >= 0)
                                     {
-                                        current2.Left = (int)(num5 * _uctF1[index].Left);
-                                        current2.Top = (int)(num6 * _uctF1[index].Top);
+                                        current2.Left = (int)(scaleX * _uctF1[index].Left);
+                                        current2.Top = (int)(scaleY * _uctF1[index].Top);
                                         // This level and the deeper levels apply the font before
                                         // the size, while the top level sets the size first.
                                         // Changing Font can alter a control's size, so setting the
                                         // size afterwards ensures the recorded scaled size is what
                                         // remains.
-                                        strLen = (int)(_uctF1[index].FontSize * Math.Min(num5, num6));
+                                        strLen = (int)(_uctF1[index].FontSize * Math.Min(scaleX, scaleY));
                                         if (_uctF1[index].FontSize < 13f)
                                         {
                                             if (strLen > 12)
@@ -116,11 +109,10 @@ namespace GarlaVo
                                         {
                                             strLen = 9;
                                         }
-                                        myFont = new Font(_uctF1[index].FontName, (float)strLen, _uctF1[index].FontStyle);
-                                        current2.Font = myFont;
-                                        left = (int)(num5 * _uctF1[index].Width);
-                                        height = (int)(num6 * _uctF1[index].Height);
-                                        current2.Size = new Size(left, height);
+                                        current2.Font = new Font(_uctF1[index].FontName, strLen, _uctF1[index].FontStyle);
+                                        width = (int)(scaleX * _uctF1[index].Width);
+                                        height = (int)(scaleY * _uctF1[index].Height);
+                                        current2.Size = new Size(width, height);
                                         if (current2.HasChildren)
                                         {
                                             IEnumerator enumerator4 = default(IEnumerator);
@@ -133,9 +125,9 @@ namespace GarlaVo
                                                     index = SearchCtrlIndex(current3, _uctF2);
                                                     if (index >= 0)
                                                     {
-                                                        current3.Left = (int)(num5 * _uctF2[index].Left);
-                                                        current3.Top = (int)(num6 * _uctF2[index].Top);
-                                                        strLen = (int)(_uctF2[index].FontSize * Math.Min(num5, num6));
+                                                        current3.Left = (int)(scaleX * _uctF2[index].Left);
+                                                        current3.Top = (int)(scaleY * _uctF2[index].Top);
+                                                        strLen = (int)(_uctF2[index].FontSize * Math.Min(scaleX, scaleY));
                                                         if (_uctF2[index].FontSize < 13f)
                                                         {
                                                             if (strLen > 12)
@@ -147,11 +139,10 @@ namespace GarlaVo
                                                         {
                                                             strLen = 9;
                                                         }
-                                                        font3 = new Font(_uctF2[index].FontName, (float)strLen, _uctF2[index].FontStyle);
-                                                        current3.Font = font3;
-                                                        left = (int)(num5 * _uctF2[index].Width);
-                                                        height = (int)(num6 * _uctF2[index].Height);
-                                                        current3.Size = new Size(left, height);
+                                                        current3.Font = new Font(_uctF2[index].FontName, strLen, _uctF2[index].FontStyle);
+                                                        width = (int)(scaleX * _uctF2[index].Width);
+                                                        height = (int)(scaleY * _uctF2[index].Height);
+                                                        current3.Size = new Size(width, height);
                                                         if (current3.HasChildren)
                                                         {
                                                             IEnumerator enumerator6 = default(IEnumerator);
@@ -164,9 +155,9 @@ namespace GarlaVo
                                                                     index = SearchCtrlIndex(current4, _uctF3);
                                                                     if (index >= 0)
                                                                     {
-                                                                        current4.Left = (int)(num5 * _uctF3[index].Left);
-                                                                        current4.Top = (int)(num6 * _uctF3[index].Top);
-                                                                        strLen = (int)(_uctF3[index].FontSize * Math.Min(num5, num6));
+                                                                        current4.Left = (int)(scaleX * _uctF3[index].Left);
+                                                                        current4.Top = (int)(scaleY * _uctF3[index].Top);
+                                                                        strLen = (int)(_uctF3[index].FontSize * Math.Min(scaleX, scaleY));
                                                                         if (_uctF3[index].FontSize < 13f)
                                                                         {
                                                                             if (strLen > 12)
@@ -178,11 +169,10 @@ namespace GarlaVo
                                                                         {
                                                                             strLen = 9;
                                                                         }
-                                                                        font5 = new Font(_uctF3[index].FontName, (float)strLen, _uctF3[index].FontStyle);
-                                                                        current4.Font = font5;
-                                                                        left = (int)(num5 * _uctF3[index].Width);
-                                                                        height = (int)(num6 * _uctF3[index].Height);
-                                                                        current4.Size = new Size(left, height);
+                                                                        current4.Font = new Font(_uctF3[index].FontName, strLen, _uctF3[index].FontStyle);
+                                                                        width = (int)(scaleX * _uctF3[index].Width);
+                                                                        height = (int)(scaleY * _uctF3[index].Height);
+                                                                        current4.Size = new Size(width, height);
                                                                         if (current4.HasChildren)
                                                                         {
                                                                             IEnumerator enumerator8 = default(IEnumerator);
@@ -195,9 +185,9 @@ namespace GarlaVo
                                                                                     index = SearchCtrlIndex(current5, _uctF4);
                                                                                     if (index >= 0)
                                                                                     {
-                                                                                        current5.Left = (int)(num5 * _uctF4[index].Left);
-                                                                                        current5.Top = (int)(num6 * _uctF4[index].Top);
-                                                                                        strLen = (int)(_uctF4[index].FontSize * Math.Min(num5, num6));
+                                                                                        current5.Left = (int)(scaleX * _uctF4[index].Left);
+                                                                                        current5.Top = (int)(scaleY * _uctF4[index].Top);
+                                                                                        strLen = (int)(_uctF4[index].FontSize * Math.Min(scaleX, scaleY));
                                                                                         if (_uctF4[index].FontSize < 13f)
                                                                                         {
                                                                                             if (strLen > 12)
@@ -209,11 +199,10 @@ namespace GarlaVo
                                                                                         {
                                                                                             strLen = 9;
                                                                                         }
-                                                                                        font7 = new Font(_uctF4[index].FontName, (float)strLen, _uctF4[index].FontStyle);
-                                                                                        current5.Font = font7;
-                                                                                        left = (int)(num5 * _uctF4[index].Width);
-                                                                                        height = (int)(num6 * _uctF4[index].Height);
-                                                                                        current5.Size = new Size(left, height);
+                                                                                        current5.Font = new Font(_uctF4[index].FontName, strLen, _uctF4[index].FontStyle);
+                                                                                        width = (int)(scaleX * _uctF4[index].Width);
+                                                                                        height = (int)(scaleY * _uctF4[index].Height);
+                                                                                        current5.Size = new Size(width, height);
                                                                                     }
                                                                                 }
                                                                             }
@@ -315,17 +304,17 @@ namespace GarlaVo
         /// </summary>
         internal long DateTimeCompare(DateTime t1, DateTime t2, long offset)
         {
-            long num = t1.Ticks;
-            long num2 = t2.Ticks;
+            long ticks1 = t1.Ticks;
+            long ticks2 = t2.Ticks;
 
             // Flooring before the subtraction makes the count depend on which interval boundaries
             // each timestamp falls between, not on the raw gap. Ticks 19 and 21 with offset 10
             // yield 1 even though they are only 2 ticks apart.
-            num -= num % offset;
+            ticks1 -= ticks1 % offset;
 
-            num2 -= num2 % offset;
+            ticks2 -= ticks2 % offset;
             // The division is exact because both operands are already multiples of offset.
-            return ((num - num2) / ((long)offset));
+            return ((ticks1 - ticks2) / offset);
         }
 
         /// <summary>

@@ -57,9 +57,9 @@ namespace GarlaVo
 					// previous load are not redrawn for a day with no file.
 					if ((!Directory.Exists(LogingPath[1]) || !Directory.Exists(LogingPath[2])))
 					{
-                        for (int iii = 0; iii < log_iLine[day]; iii++)
+                        for (int row = 0; row < log_iLine[day]; row++)
 							{
-                            logdatabf[day, 0, iii] = null;
+                            logdatabf[day, 0, row] = null;
                             }
                             log_iLine[day] = 0;
 
@@ -70,7 +70,7 @@ namespace GarlaVo
 
 						if (File.Exists(linelog))
 						{
-							int jj = 0;
+							int lineCount = 0;
 							int iJigenTekazu = 0;
 							string[] dataAll = null;
 
@@ -100,7 +100,7 @@ namespace GarlaVo
 								// The first two lines of each file are skipped as headers, so data
 								// rows start at the third line and log_iLine counts only data
 								// rows.
-								if (jj > 1)
+								if (lineCount > 1)
 								{
                                     logdatabf[day, 0, log_iLine[day]] = dataAll[0];
 
@@ -143,20 +143,20 @@ namespace GarlaVo
 										iJigenZentaisu = dataAll.GetLength(0);
 									}
 
-									for (int ii = 1; ii < iJigenZentaisu; ii++)
+									for (int column = 1; column < iJigenZentaisu; column++)
 									{
-                                        logdatabf[day, ii, log_iLine[day]] = dataAll[ii];
+                                        logdatabf[day, column, log_iLine[day]] = dataAll[column];
 									}
-									for (int iiii = iJigenZentaisu; iiii < iJigenAll; iiii++)
+									for (int column = iJigenZentaisu; column < iJigenAll; column++)
 									{
-                                        logdatabf[day, iiii, log_iLine[day]] = "";
+                                        logdatabf[day, column, log_iLine[day]] = "";
 
                                     }
                                     //--データが読み込まれた行のカウント
                                     log_iLine[day]++;
 								}
 
-								jj++;
+								lineCount++;
 
 							}
 
@@ -166,9 +166,9 @@ namespace GarlaVo
 						{
 							if (log_iLine != null)
 							{
-								for (int ii = 0; ii < log_iLine[day]; ii++)
+								for (int row = 0; row < log_iLine[day]; row++)
 								{
-                                    logdatabf[day, 0, ii] = null;
+                                    logdatabf[day, 0, row] = null;
 								}
                                 log_iLine[day] = 0;
 							}
@@ -279,63 +279,63 @@ namespace GarlaVo
 				maxMinData.averageSum = new double[iDevviceMax, iChanelMax];
 				maxMinData.valueAxist = new bool[iDevviceMax, iChanelMax];
 
-                int ii;
-				for (ii = 0; ii < maxMinData.minValue.GetLength(0); ii++)
+                int device;
+				for (device = 0; device < maxMinData.minValue.GetLength(0); device++)
 				{
-					for (int jj = 0; jj < maxMinData.minValue.GetLength(1); jj++)
+					for (int chanel = 0; chanel < maxMinData.minValue.GetLength(1); chanel++)
 					{
 						// Min starts at double.MaxValue and max at double.MinValue so the first
 						// value replaces both; valueAxist stays false when no numeric value was
 						// found.
-						maxMinData.minValue[ii, jj] = double.MaxValue;
-						maxMinData.maxValue[ii, jj] = double.MinValue;
-						maxMinData.averageCount[ii, jj] = 0;
-						maxMinData.averageSum[ii, jj] = 0;
-						maxMinData.averagevalue[ii, jj] = 0;
-						maxMinData.valueAxist[ii, jj] = false;
+						maxMinData.minValue[device, chanel] = double.MaxValue;
+						maxMinData.maxValue[device, chanel] = double.MinValue;
+						maxMinData.averageCount[device, chanel] = 0;
+						maxMinData.averageSum[device, chanel] = 0;
+						maxMinData.averagevalue[device, chanel] = 0;
+						maxMinData.valueAxist[device, chanel] = false;
 					}
 				}
 
 				//--計測器設定からログデータを使って最大、最小、平均値を計算
-				for (ii = 0; ii < MyGraphSystemInfor.MySystemParamater.DeviceConnect; ii++)
+				for (device = 0; device < MyGraphSystemInfor.MySystemParamater.DeviceConnect; device++)
 				{
-					if (MyGraphSystemInfor.MySystemParamater.DeviceInforList[ii].Visible)
+					if (MyGraphSystemInfor.MySystemParamater.DeviceInforList[device].Visible)
 					{
-						for (int jj = 0; jj < MyGraphSystemInfor.MySystemParamater.DeviceInforList[ii].ChanelInforList.Count; jj++)
+						for (int chanel = 0; chanel < MyGraphSystemInfor.MySystemParamater.DeviceInforList[device].ChanelInforList.Count; chanel++)
 						{
-							ChanelInfor chInfo = MyGraphSystemInfor.MySystemParamater.DeviceInforList[ii].ChanelInforList[jj];
+							ChanelInfor chInfo = MyGraphSystemInfor.MySystemParamater.DeviceInforList[device].ChanelInforList[chanel];
 							if (chInfo.Visible)
 							{
-                                // Column index for device ii, channel jj; the +1 skips the time
+                                // Column index for this device and channel; the +1 skips the time
                                 // column, e.g. device 1, channel 2 with 8 channels per device is
                                 // column 11.
-                                int ch = ii * iChanelMax + jj + 1;
-                                for (int i3 = 0; i3 < Nichikan; i3++)
+                                int ch = device * iChanelMax + chanel + 1;
+                                for (int day = 0; day < Nichikan; day++)
                                 {
-                                    for (int i2 = 0; i2 < log_iLine[i3]; i2++)
+                                    for (int row = 0; row < log_iLine[day]; row++)
                                     {
                                         // Only rows whose time lies inside the chart window count
                                         // toward min, max and average.
-                                        if (LogiLineTime[i3, i2].Ticks >= VIdt.Ticks && LogiLineTime[i3, i2].Ticks <= dtend.Ticks)
+                                        if (LogiLineTime[day, row].Ticks >= VIdt.Ticks && LogiLineTime[day, row].Ticks <= dtend.Ticks)
                                         {
-                                            if (IsNumeric(logdatabf[i3, ch, i2]))
+                                            if (IsNumeric(logdatabf[day, ch, row]))
                                             {
-                                                double value = Convert.ToDouble(logdatabf[i3, ch, i2]);
-                                                maxMinData.averageSum[ii, jj] += value;
-                                                maxMinData.averageCount[ii, jj] += 1;
-                                                if (maxMinData.minValue[ii, jj] > value)
+                                                double value = Convert.ToDouble(logdatabf[day, ch, row]);
+                                                maxMinData.averageSum[device, chanel] += value;
+                                                maxMinData.averageCount[device, chanel] += 1;
+                                                if (maxMinData.minValue[device, chanel] > value)
                                                 {
-                                                    maxMinData.minValue[ii, jj] = value;
+                                                    maxMinData.minValue[device, chanel] = value;
                                                 }
-                                                if (maxMinData.maxValue[ii, jj] < value)
+                                                if (maxMinData.maxValue[device, chanel] < value)
                                                 {
-                                                    maxMinData.maxValue[ii, jj] = value;
+                                                    maxMinData.maxValue[device, chanel] = value;
                                                 }
                                                 // The average is recomputed on every value so it is
                                                 // current after the last one; averageCount is at
                                                 // least 1 here.
-                                                maxMinData.averagevalue[ii, jj] = maxMinData.averageSum[ii, jj] / maxMinData.averageCount[ii, jj];
-                                                maxMinData.valueAxist[ii, jj] = true;
+                                                maxMinData.averagevalue[device, chanel] = maxMinData.averageSum[device, chanel] / maxMinData.averageCount[device, chanel];
+                                                maxMinData.valueAxist[device, chanel] = true;
                                             }
                                         }
                                     }
@@ -358,9 +358,9 @@ namespace GarlaVo
 				g.SmoothingMode = SmoothingMode.AntiAlias;
 				p = new Pen(Color.Black, 2);
 
-                for (int i3 = 0; i3 < Nichikan; i3++)
+                for (int day = 0; day < Nichikan; day++)
                 {
-                    System.Console.WriteLine("paintimage DAY " + i3);
+                    System.Console.WriteLine("paintimage DAY " + day);
                     //--データの描画
                     for (int i = 0; i < MyGraphSystemInfor.MySystemParamater.GraphChanelInforList.Count; i++)
                     {
@@ -376,52 +376,48 @@ namespace GarlaVo
                                 p = new Pen(GraphChinfo.GetRBGColor(), chinfo.PenWidth);
                                 // From the second day on, one extra segment joins the last row of
                                 // the previous day to the first row of this day.
-                                if (i3 != 0)
+                                if (day != 0)
                                 {
                                     // The previous day needs at least two rows because its last
                                     // interval is used as the expected step between samples.
-                                    if (log_iLine[i3 - 1] > 1 && log_iLine[i3] > 0)
+                                    if (log_iLine[day - 1] > 1 && log_iLine[day] > 0)
                                     {
-                                        if (LogiLineTime[i3 - 1, log_iLine[i3 - 1] - 1].Ticks >= VIdt.Ticks && LogiLineTime[i3 - 1, log_iLine[i3 - 1] - 1].Ticks <= dtend.Ticks && LogiLineTime[i3, 0].Ticks >= VIdt.Ticks && LogiLineTime[i3, 0].Ticks <= dtend.Ticks)
+                                        if (LogiLineTime[day - 1, log_iLine[day - 1] - 1].Ticks >= VIdt.Ticks && LogiLineTime[day - 1, log_iLine[day - 1] - 1].Ticks <= dtend.Ticks && LogiLineTime[day, 0].Ticks >= VIdt.Ticks && LogiLineTime[day, 0].Ticks <= dtend.Ticks)
                                         {
-                                            if (IsNumeric(logdatabf[i3 - 1, iJigenTekazu, log_iLine[i3 - 1] - 1]) && IsNumeric(logdatabf[i3 - 1, iJigenTekazu, log_iLine[i3 - 1] - 2]) && IsNumeric(logdatabf[i3, iJigenTekazu, 0]))
+                                            if (IsNumeric(logdatabf[day - 1, iJigenTekazu, log_iLine[day - 1] - 1]) && IsNumeric(logdatabf[day - 1, iJigenTekazu, log_iLine[day - 1] - 2]) && IsNumeric(logdatabf[day, iJigenTekazu, 0]))
                                             {
-                                                if (!LogiLineTime[i3 - 1, log_iLine[i3 - 1] - 2].Equals(DateTime.MinValue) && !LogiLineTime[i3 - 1, log_iLine[i3 - 1] - 1].Equals(DateTime.MinValue) && !LogiLineTime[i3, 0].Equals(DateTime.MinValue))
+                                                if (!LogiLineTime[day - 1, log_iLine[day - 1] - 2].Equals(DateTime.MinValue) && !LogiLineTime[day - 1, log_iLine[day - 1] - 1].Equals(DateTime.MinValue) && !LogiLineTime[day, 0].Equals(DateTime.MinValue))
                                                 {
-                                                    // tt1 is 1.5 times the sample time in ticks and is
-                                                    // not used by the gap check below.
-                                                    long tt1 = 10000000 * chinfo.GetSampleTime();
-                                                    tt1 = (tt1 * 15) / 10;
-                                                    long tt0 = LogiLineTime[i3 - 1, log_iLine[i3 - 1] - 1].Ticks - LogiLineTime[i3 - 1, log_iLine[i3 - 1] - 2].Ticks;
-                                                    long tt2 = LogiLineTime[i3, 0].Ticks - LogiLineTime[i3 - 1, log_iLine[i3 - 1] - 1].Ticks;
+                                                    long lastStep = LogiLineTime[day - 1, log_iLine[day - 1] - 1].Ticks - LogiLineTime[day - 1, log_iLine[day - 1] - 2].Ticks;
+                                                    long gap = LogiLineTime[day, 0].Ticks - LogiLineTime[day - 1, log_iLine[day - 1] - 1].Ticks;
                                                     // The join is drawn only if the gap across midnight
                                                     // is at most the previous day's last step plus one
-                                                    // second (10,000,000 ticks); e.g. with 5 s samples a
+                                                    // second; e.g. with 5 s samples a
                                                     // gap up to 6 s is joined, a longer gap leaves a
                                                     // break.
-                                                    if (tt2 <= tt0 + 10000000)
+                                                    if (gap <= lastStep + TimeSpan.TicksPerSecond)
                                                     {
-                                                        long tt3 = LogiLineTime[i3 - 1, log_iLine[i3 - 1] - 1].Ticks - VIdt.Ticks;
-                                                        long tt4 = LogiLineTime[i3, 0].Ticks - VIdt.Ticks;
-                                                        int a0 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, tt3));
-                                                        int a1 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, tt4));
-                                                        int a2 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[i3 - 1, iJigenTekazu, log_iLine[i3 - 1] - 1]), pictureBox1.Height));
-                                                        int a3 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[i3, iJigenTekazu, 0]), pictureBox1.Height));
+                                                        long startTicks = LogiLineTime[day - 1, log_iLine[day - 1] - 1].Ticks - VIdt.Ticks;
+                                                        long endTicks = LogiLineTime[day, 0].Ticks - VIdt.Ticks;
+                                                        int x0 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, startTicks));
+                                                        int x1 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, endTicks));
+                                                        int y0 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[day - 1, iJigenTekazu, log_iLine[day - 1] - 1]), pictureBox1.Height));
+                                                        int y1 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[day, iJigenTekazu, 0]), pictureBox1.Height));
 
                                                         // Segments ending left of the chart or running
                                                         // backwards are skipped; a segment starting left of
                                                         // the chart is clipped to x = 0.
-                                                        if (a1 >= a0 && a1 >= 0)
+                                                        if (x1 >= x0 && x1 >= 0)
                                                         {
-                                                            if (a0 < 0)
+                                                            if (x0 < 0)
                                                             {
 
-                                                                a0 = 0;
+                                                                x0 = 0;
                                                             }
 
 
                                                             //'線を引く
-                                                            g.DrawLine(p, a0, a2, a1, a3);
+                                                            g.DrawLine(p, x0, y0, x1, y1);
                                                         }
 
                                                     }
@@ -431,34 +427,34 @@ namespace GarlaVo
                                     }
                                 }
 
-                                for (int i2 = 1; i2 < log_iLine[i3]; i2++)
+                                for (int row = 1; row < log_iLine[day]; row++)
                                 {
 
-                                    if (LogiLineTime[i3, i2].Ticks >= VIdt.Ticks && LogiLineTime[i3, i2].Ticks <= dtend.Ticks)
+                                    if (LogiLineTime[day, row].Ticks >= VIdt.Ticks && LogiLineTime[day, row].Ticks <= dtend.Ticks)
                                     {
 
-                                        if (IsNumeric(logdatabf[i3, iJigenTekazu, i2]) && IsNumeric(logdatabf[i3, iJigenTekazu, i2 - 1]))
+                                        if (IsNumeric(logdatabf[day, iJigenTekazu, row]) && IsNumeric(logdatabf[day, iJigenTekazu, row - 1]))
                                         {
-                                            if (!LogiLineTime[i3, i2 - 1].Equals(DateTime.MinValue) && !LogiLineTime[i3, i2].Equals(DateTime.MinValue))
+                                            if (!LogiLineTime[day, row - 1].Equals(DateTime.MinValue) && !LogiLineTime[day, row].Equals(DateTime.MinValue))
                                             {
-                                                long tt3 = LogiLineTime[i3, i2 - 1].Ticks - VIdt.Ticks;
-                                                long tt4 = LogiLineTime[i3, i2].Ticks - VIdt.Ticks;
-                                                int a0 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, tt3));
-                                                int a1 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, tt4));
-                                                int a2 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[i3, iJigenTekazu, i2 - 1]), pictureBox1.Height));
-                                                int a3 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[i3, iJigenTekazu, i2]), pictureBox1.Height));
+                                                long startTicks = LogiLineTime[day, row - 1].Ticks - VIdt.Ticks;
+                                                long endTicks = LogiLineTime[day, row].Ticks - VIdt.Ticks;
+                                                int x0 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, startTicks));
+                                                int x1 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, endTicks));
+                                                int y0 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[day, iJigenTekazu, row - 1]), pictureBox1.Height));
+                                                int y1 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[day, iJigenTekazu, row]), pictureBox1.Height));
 
-                                                if (a1 >= a0 && a1 >= 0)
+                                                if (x1 >= x0 && x1 >= 0)
                                                 {
-                                                    if (a0 < 0)
+                                                    if (x0 < 0)
                                                     {
 
-                                                        a0 = 0;
+                                                        x0 = 0;
                                                     }
 
 
                                                     //'線を引く
-                                                    g.DrawLine(p, a0, a2, a1, a3);
+                                                    g.DrawLine(p, x0, y0, x1, y1);
                                                 }
 
                                             }
@@ -468,7 +464,7 @@ namespace GarlaVo
 
                                 // The last drawn row per day and graph channel lets
                                 // paintimage_online continue from where this full redraw stopped.
-                                OldRowOfOnline[i3, i] = (log_iLine[i3] - 1);
+                                OldRowOfOnline[day, i] = (log_iLine[day] - 1);
                             }
                         }
                     }
@@ -518,9 +514,9 @@ namespace GarlaVo
 				if (chinfo.NowIsInChartTime())
 				{
                     DateTime datatimenow = DateTime.Now;
-                    // iii is the day index of today counted from the first loaded day, so new rows
+                    // day is the day index of today counted from the first loaded day, so new rows
                     // are appended to the matching day buffer.
-                    int iii = (int)DateTimeCompare(DateTime.Now, readLogStartDate, 10000L * 24 * 3600 * 1000);
+                    int day = (int)DateTimeCompare(DateTime.Now, readLogStartDate, TimeSpan.TicksPerDay);
                     for (int y = 0; y < MyGraphSystemInfor.MySystemParamater.GraphChanelInforList.Count; y++)
                     {
                         GraphChanelInfor GraphChinfo = MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[y];
@@ -529,7 +525,7 @@ namespace GarlaVo
                             // Draws one segment for each row added since the last paint of this
                             // graph channel, until the marker stands at the last row that exists,
                             // log_iLine - 1.
-                            while (OldRowOfOnline[iii, y] < log_iLine[iii] - 1)
+                            while (OldRowOfOnline[day, y] < log_iLine[day] - 1)
                             {
                                 int iJigenTekazu = GraphChinfo.DeviceSelected * MyGraphSystemInfor.MySystemParamater.ChanelNoMax + GraphChinfo.ChanelSelected + 1;
                                 
@@ -539,41 +535,41 @@ namespace GarlaVo
                                 // When nothing of today has been drawn yet, today's first row is
                                 // joined to the previous day's last row using the same gap rule as
                                 // in paintimage.
-                                if (OldRowOfOnline[iii, y] == 0)
+                                if (OldRowOfOnline[day, y] == 0)
                                 {
-                                    if (iii > 0)
+                                    if (day > 0)
                                     {
-                                        int ii = OldRowOfOnline[iii, y];
-                                        if (ii == 0)
+                                        int row = OldRowOfOnline[day, y];
+                                        if (row == 0)
 										{
-                                            if (log_iLine[iii - 1] > 1)
+                                            if (log_iLine[day - 1] > 1)
 										    {
-												if (IsNumeric(logdatabf[iii,iJigenTekazu, ii]) && IsNumeric(logdatabf[iii - 1, iJigenTekazu, log_iLine[iii - 1] - 2]) && IsNumeric(logdatabf[iii - 1, iJigenTekazu, log_iLine[iii - 1] - 1]))
+												if (IsNumeric(logdatabf[day,iJigenTekazu, row]) && IsNumeric(logdatabf[day - 1, iJigenTekazu, log_iLine[day - 1] - 2]) && IsNumeric(logdatabf[day - 1, iJigenTekazu, log_iLine[day - 1] - 1]))
 												{
-													if (!LogiLineTime[iii, ii].Equals(DateTime.MinValue) && !LogiLineTime[(iii - 1), log_iLine[iii - 1] - 2].Equals(DateTime.MinValue) && !LogiLineTime[(iii - 1), log_iLine[iii - 1] - 1].Equals(DateTime.MinValue))
+													if (!LogiLineTime[day, row].Equals(DateTime.MinValue) && !LogiLineTime[(day - 1), log_iLine[day - 1] - 2].Equals(DateTime.MinValue) && !LogiLineTime[(day - 1), log_iLine[day - 1] - 1].Equals(DateTime.MinValue))
 													{
-														long tt0 = LogiLineTime[(iii - 1), log_iLine[iii - 1] - 1].Ticks - LogiLineTime[(iii - 1), log_iLine[iii - 1] - 2].Ticks;
-														long tt2 = LogiLineTime[iii, ii].Ticks - LogiLineTime[(iii - 1), log_iLine[iii - 1] - 1].Ticks;
+														long lastStep = LogiLineTime[(day - 1), log_iLine[day - 1] - 1].Ticks - LogiLineTime[(day - 1), log_iLine[day - 1] - 2].Ticks;
+														long gap = LogiLineTime[day, row].Ticks - LogiLineTime[(day - 1), log_iLine[day - 1] - 1].Ticks;
 														// The join is kept only if the gap is at most the
 														// previous day's last step plus one second.
-														if (tt2 <= tt0 + 10000000)
+														if (gap <= lastStep + TimeSpan.TicksPerSecond)
 														{
 															ChanelInfor CH_Info = MyGraphSystemInfor.MySystemParamater.DeviceInforList[GraphChinfo.DeviceSelected].ChanelInforList[GraphChinfo.ChanelSelected];
-															long tt3 = LogiLineTime[(iii - 1), log_iLine[iii - 1] - 1].Ticks - chinfo.GetStartDate().Ticks;
-															long tt4 = LogiLineTime[iii,ii].Ticks - chinfo.GetStartDate().Ticks;
-															int a0 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, tt3));
-															int a1 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, tt4));
-															int a2 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[iii - 1, iJigenTekazu, log_iLine[iii - 1] - 1]), pictureBox1.Height));
-															int a3 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[iii, iJigenTekazu, ii]), pictureBox1.Height));
+															long startTicks = LogiLineTime[(day - 1), log_iLine[day - 1] - 1].Ticks - chinfo.GetStartDate().Ticks;
+															long endTicks = LogiLineTime[day,row].Ticks - chinfo.GetStartDate().Ticks;
+															int x0 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, startTicks));
+															int x1 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, endTicks));
+															int y0 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[day - 1, iJigenTekazu, log_iLine[day - 1] - 1]), pictureBox1.Height));
+															int y1 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[day, iJigenTekazu, row]), pictureBox1.Height));
 
-															if (a1 >= a0 && a1 >= 0)
+															if (x1 >= x0 && x1 >= 0)
 															{
-																if (a0 < 0)
+																if (x0 < 0)
 																{
-																	a0 = 0;
+																	x0 = 0;
 																}
 																//'線を引く
-																g.DrawLine(p, a0, a2, a1, a3);
+																g.DrawLine(p, x0, y0, x1, y1);
 															}
 
 														}
@@ -584,33 +580,32 @@ namespace GarlaVo
                                     }
                                 }
 
-                                // Draws the segment from the last drawn row ii to the next row ii
-                                // + 1.
-                                if (OldRowOfOnline[iii, y] >= 0)
+                                // Draws the segment from the last drawn row to the next row.
+                                if (OldRowOfOnline[day, y] >= 0)
                                 {
-                                    int ii = OldRowOfOnline[iii, y];
+                                    int row = OldRowOfOnline[day, y];
                              
                                  
-                                    if (IsNumeric(logdatabf[iii, iJigenTekazu, ii]) && IsNumeric(logdatabf[iii, iJigenTekazu, ii + 1]))
+                                    if (IsNumeric(logdatabf[day, iJigenTekazu, row]) && IsNumeric(logdatabf[day, iJigenTekazu, row + 1]))
                                     {
-                                        if (!LogiLineTime[iii, ii].Equals(DateTime.MinValue) && !LogiLineTime[iii, ii + 1].Equals(DateTime.MinValue))
+                                        if (!LogiLineTime[day, row].Equals(DateTime.MinValue) && !LogiLineTime[day, row + 1].Equals(DateTime.MinValue))
                                         {
                                             ChanelInfor CH_Info = MyGraphSystemInfor.MySystemParamater.DeviceInforList[GraphChinfo.DeviceSelected].ChanelInforList[GraphChinfo.ChanelSelected];
-                                            long tt3 = LogiLineTime[iii, ii].Ticks - chinfo.GetStartDate().Ticks;
-                                            long tt4 = LogiLineTime[iii, ii + 1].Ticks - chinfo.GetStartDate().Ticks;
-                                            int a0 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, tt3));
-                                            int a1 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, tt4));
-                                            int a2 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[iii, iJigenTekazu, ii]), pictureBox1.Height));
-                                            int a3 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[iii, iJigenTekazu, ii + 1]), pictureBox1.Height));
+                                            long startTicks = LogiLineTime[day, row].Ticks - chinfo.GetStartDate().Ticks;
+                                            long endTicks = LogiLineTime[day, row + 1].Ticks - chinfo.GetStartDate().Ticks;
+                                            int x0 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, startTicks));
+                                            int x1 = Convert.ToInt32(chinfo.GetPenXAxisPoint(pictureBox1.Width, endTicks));
+                                            int y0 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[day, iJigenTekazu, row]), pictureBox1.Height));
+                                            int y1 = Convert.ToInt32(GraphChinfo.GetPenYValue(Convert.ToDouble(logdatabf[day, iJigenTekazu, row + 1]), pictureBox1.Height));
 
-                                            if (a1 >= a0 && a1 >= 0)
+                                            if (x1 >= x0 && x1 >= 0)
                                             {
-                                                if (a0 < 0)
+                                                if (x0 < 0)
                                                 {
-                                                    a0 = 0;
+                                                    x0 = 0;
                                                 }
                                                 //'線を引く
-                                                g.DrawLine(p, a0, a2, a1, a3);
+                                                g.DrawLine(p, x0, y0, x1, y1);
                                             }
 
                                         }
@@ -619,7 +614,7 @@ namespace GarlaVo
 
                                 // Advances the drawn-row marker so the same segment is not drawn
                                 // twice.
-                                OldRowOfOnline[iii, y]++;
+                                OldRowOfOnline[day, y]++;
                             }
                         }
 
@@ -657,7 +652,6 @@ namespace GarlaVo
 			g.SmoothingMode = Graph_chart.chartPen.SmoothingMode;
 
 			float dt = 0;
-			float dtt = 0;
 
 			try 
 			{
@@ -669,16 +663,14 @@ namespace GarlaVo
 					for (i = 0; i <= chinfo.YAxisGrids; i++) {
 						// Grid lines are spaced evenly, including both edges; e.g. a height of 400
 						// with 4 grids gives y = 0, 100, 200, 300, 400, using integer division.
-						dtt = pictureBox1.Height * i / chinfo.YAxisGrids;
-						dt = dtt;
-						g.DrawLine(p, (float)0, dt, (float)(pictureBox1.Width), dt);
+						dt = pictureBox1.Height * i / chinfo.YAxisGrids;
+						g.DrawLine(p, 0, dt, pictureBox1.Width, dt);
 					}
 				}
 				if (chinfo.XAxisDisplay) {
 					for (i = 0; i <= chinfo.XAxisGrids; i++) {
-						dtt = pictureBox1.Width * i / chinfo.XAxisGrids;
-						dt = dtt;
-						g.DrawLine(p, dt, (float)0, dt, (float)pictureBox1.Height);
+						dt = pictureBox1.Width * i / chinfo.XAxisGrids;
+						g.DrawLine(p, dt, 0, dt, pictureBox1.Height);
 					}
 				}
 
@@ -751,7 +743,7 @@ namespace GarlaVo
                             {
                                 if (!DataGridView1.Rows[i].IsNewRow)
                                 {
-                                    DataGridView1[10, i].Value = CH_Info.MakeText(GraphChinfo.HighAxis - ype * (GraphChinfo.HighAxis - GraphChinfo.LowAxis));
+                                    DataGridView1[DGV_INDEX.CURSORS, i].Value = CH_Info.MakeText(GraphChinfo.HighAxis - ype * (GraphChinfo.HighAxis - GraphChinfo.LowAxis));
                                 }
                             }
                         }
@@ -760,8 +752,8 @@ namespace GarlaVo
 					if (chinfo.GraphChanelSelectedIndex >= 0 && chinfo.GraphChanelSelectedIndex < DataGridView1.RowCount) {
 						if (MyGraphSystemInfor.MySystemParamater.GraphChanelInforList[chinfo.GraphChanelSelectedIndex].DisplayEnable) {
 							string strPutValue;
-							strPutValue = DataGridView1[10, chinfo.GraphChanelSelectedIndex].Value.ToString();
-							strPutValue = strPutValue + " " + DataGridView1[11, chinfo.GraphChanelSelectedIndex].Value.ToString();
+							strPutValue = DataGridView1[DGV_INDEX.CURSORS, chinfo.GraphChanelSelectedIndex].Value.ToString();
+							strPutValue = strPutValue + " " + DataGridView1[DGV_INDEX.UNIT, chinfo.GraphChanelSelectedIndex].Value.ToString();
 							lblcurziku.Text = strPutValue + "\n" + lblcurziku.Text;
 						}
 					}
@@ -813,12 +805,12 @@ namespace GarlaVo
 				try 
 				{
 					dt = cursorX;
-					g.DrawLine(p, dt, (float)0, dt, (float)(pictureBox1.Height));
+					g.DrawLine(p, dt, 0, dt, pictureBox1.Height);
 
-					g.DrawLine(p, (int)0, cursorY, (int)(pictureBox1.Height), cursorY);
+					g.DrawLine(p, 0, cursorY, pictureBox1.Height, cursorY);
 
 					dt = cursorY;
-					g.DrawLine(p, (float)0, dt, (float)(pictureBox1.Width), dt);
+					g.DrawLine(p, 0, dt, pictureBox1.Width, dt);
 
 					picBox_Refresh();
 				}
@@ -863,7 +855,7 @@ namespace GarlaVo
 					ldatetime = MyGraphSystemInfor.MySystemParamater.MyChartInfor.GetStartDate();
 					// Only a different start day or a longer period needs the files read again;
 					// otherwise the loaded data is redrawn.
-					if (DateTimeCompare(ldatetime,readLogStartDate,10000L * 24 * 3600 * 1000) != 0 || (NichikanNew > Nichikan))
+					if (DateTimeCompare(ldatetime,readLogStartDate,TimeSpan.TicksPerDay) != 0 || (NichikanNew > Nichikan))
 					{
                         flgFileReload = true;
 					} 
