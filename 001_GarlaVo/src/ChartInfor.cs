@@ -260,8 +260,8 @@ namespace GarlaVo
         public long GetPenCount()
         {
             // Number of samples in the range. For example, one day at 1-minute sampling gives
-            // 864000000000 / (10000000 * 60) = 1440.
-            long count = GetChartTime() / (10000000L * GetSampleTime());
+            // 1440.
+            long count = GetChartTime() / (TimeSpan.TicksPerSecond * GetSampleTime());
             return count;
         }
 
@@ -275,7 +275,7 @@ namespace GarlaVo
         {
             // Width of one sample on a chart of chartLength units. A one-day range at 1-minute
             // sampling over 1440 pixels gives 1 pixel per sample.
-            double dt = (10000000L * GetSampleTime());
+            double dt = (TimeSpan.TicksPerSecond * GetSampleTime());
             dt *= chartLength;
             dt /= GetChartTime();
             return dt;

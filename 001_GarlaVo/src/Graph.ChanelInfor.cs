@@ -206,12 +206,12 @@ namespace GarlaVo
             }
             return "";
         }
-        public void SettValueSampling(double value)
+        public void SetValueSampling(double value)
         {
             this.valueSampling = value;
             this.valueSamplingAxist = true;
         }
-        public void SettValueSampling(string Value)
+        public void SetValueSampling(string Value)
         {
             this.valueSamplingAxist = double.TryParse(Value, out valueSampling);
         }

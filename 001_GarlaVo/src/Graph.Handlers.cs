@@ -485,17 +485,17 @@ namespace GarlaVo
             // about an hour before now and leaves most of its span ahead.
             autoStartTime = nowTime.Ticks - MyGraphSystemInfor.MySystemParamater.MyChartInfor.AutoModeAsPeriod / 12;
             nowTime = new DateTime(autoStartTime);
-            // 10000000 * 60 * 60 * 5 ticks is 5 hours. For periods this long the start is aligned
+            // For periods of 5 hours or more the start is aligned
             // to the full hour: at 09:37 the start moves back to 09:00.
-            if (MyGraphSystemInfor.MySystemParamater.MyChartInfor.AutoModeAsPeriod >= 10000000L * 60L * 60L * 5L)//time setting >= 5 hours
+            if (MyGraphSystemInfor.MySystemParamater.MyChartInfor.AutoModeAsPeriod >= TimeSpan.TicksPerHour * 5)//time setting >= 5 hours
             {
-                autoStartTime -= nowTime.Minute * 10000000L * 60L;
+                autoStartTime -= nowTime.Minute * TimeSpan.TicksPerMinute;
             }
-            else if(MyGraphSystemInfor.MySystemParamater.MyChartInfor.AutoModeAsPeriod >= 10000000L * 60L * 60L)//time setting >= 1 hour
+            else if(MyGraphSystemInfor.MySystemParamater.MyChartInfor.AutoModeAsPeriod >= TimeSpan.TicksPerHour)//time setting >= 1 hour
             {
                 // For periods of 1 to 5 hours the start is aligned to a 10 minute boundary. At
                 // 09:37 the remainder is 7 minutes, so the start becomes 09:30.
-                autoStartTime -= (nowTime.Minute % 10) * 10000000L * 60L;
+                autoStartTime -= (nowTime.Minute % 10) * TimeSpan.TicksPerMinute;
             }
             else
             {
@@ -694,13 +694,12 @@ namespace GarlaVo
             {
 
                 DateTimePicker dateTimePicker = (DateTimePicker)sender;
-                // Converts the picker's time of day into a duration in ticks. For example,
-                // 02:30:00 gives 2 * 36,000,000,000 + 30 * 600,000,000 = 90,000,000,000 ticks. The
-                // date part of the picker is ignored.
-                long longhours = 1000L * 60L * 60L * 10000L * dateTimePicker.Value.Hour; //3600
+                // Converts the picker's time of day into a duration in ticks. The date part of the
+                // picker is ignored.
+                long longhours = TimeSpan.TicksPerHour * dateTimePicker.Value.Hour;
 
-                longhours += 1000L * 60L * 10000L * dateTimePicker.Value.Minute; //60
-                longhours += 10000000L * dateTimePicker.Value.Second;
+                longhours += TimeSpan.TicksPerMinute * dateTimePicker.Value.Minute;
+                longhours += TimeSpan.TicksPerSecond * dateTimePicker.Value.Second;
                 MyGraphSystemInfor.MySystemParamater.MyChartInfor.AutoModeAsPeriod = longhours;
                 // The auto window must be recomputed before the X grids, because ResetXgrids reads
                 // the chart time that results from the new period.

@@ -373,7 +373,7 @@ namespace GarlaVo
                                 ChanelInfor chInfo = MyGraphSystemInfor.MySystemParamater.DeviceInforList[GraphChinfo.DeviceSelected].ChanelInforList[GraphChinfo.ChanelSelected];
                                 iJigenTekazu = GraphChinfo.DeviceSelected * iChanelMax + GraphChinfo.ChanelSelected + 1;
                                 p.Dispose();
-                                p = new Pen(GraphChinfo.GetRBGColor(), chinfo.PenWidth);
+                                p = new Pen(GraphChinfo.GetRGBColor(), chinfo.PenWidth);
                                 // From the second day on, one extra segment joins the last row of
                                 // the previous day to the first row of this day.
                                 if (day != 0)
@@ -530,7 +530,7 @@ namespace GarlaVo
                                 int iJigenTekazu = GraphChinfo.DeviceSelected * MyGraphSystemInfor.MySystemParamater.ChanelNoMax + GraphChinfo.ChanelSelected + 1;
                                 
                                 if (p != null) p.Dispose();
-                                p = new Pen(GraphChinfo.GetRBGColor(), chinfo.PenWidth);
+                                p = new Pen(GraphChinfo.GetRGBColor(), chinfo.PenWidth);
 
                                 // When nothing of today has been drawn yet, today's first row is
                                 // joined to the previous day's last row using the same gap rule as

@@ -166,7 +166,7 @@ namespace GarlaVo
 
                     //カラー                                            
                     var colorTextBox = (DataGridViewTextBoxCell) DataGridView1[DGV_INDEX.COLOR, nIndex];
-                    colorTextBox.Style.BackColor = graphChanelInfor.GetRBGColor();
+                    colorTextBox.Style.BackColor = graphChanelInfor.GetRGBColor();
                     colorTextBox.Style.SelectionBackColor = colorTextBox.Style.BackColor;
 
                     #region デバイス
@@ -776,7 +776,7 @@ namespace GarlaVo
                         if (deviceInfor.Visible && chanelInfor.Visible && deviceInfor.GetOnline() && chanelInfor.GetOnline())
                         {
                             var text = chanelInfor.GetValueToString();
-                            chanelInfor.SettValueSampling(text); //最新データに保存
+                            chanelInfor.SetValueSampling(text); //最新データに保存
                             data.Append(text);
 
                             #region 最大、最小値、平均

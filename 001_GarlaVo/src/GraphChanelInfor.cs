@@ -146,7 +146,7 @@ namespace GarlaVo
 			set { _cursorsValue = value; }
 		}
 
-		public Color GetRBGColor()
+		public Color GetRGBColor()
 		{
 			return Color.FromArgb(PenColor);
 		}

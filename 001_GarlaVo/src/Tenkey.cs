@@ -43,14 +43,14 @@ namespace GarlaVo
         /// <summary>
         /// dialog 初期化
         /// </summary>
-        /// <param name="task">handle of my own</param>
+        /// <param name="graph">the chart that opens the dialog</param>
         /// <param name="dataInfor">処理情報</param>
-        public Tenkey(Graph task, GarlaVo.TenKey.TenKeyDataInfor dataInfor)
+        public Tenkey(Graph graph, GarlaVo.TenKey.TenKeyDataInfor dataInfor)
         {
             InitializeComponent();
 
             this.dataInfor = dataInfor;
-            this._handler = task;
+            this._handler = graph;
 
             //リソースの文字列を入れる
             InitializeLangue();

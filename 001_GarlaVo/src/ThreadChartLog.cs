@@ -90,7 +90,7 @@ namespace GarlaVo
 
 				// Sleep can stretch a tick past one second; if the wall clock has
 				// already passed the interval, the next pass samples right away.
-				if(DateTime.Now.Ticks >= nowTime.Ticks + 10000000L * chartInfor.GetSampleTime())
+				if(DateTime.Now.Ticks >= nowTime.Ticks + TimeSpan.TicksPerSecond * chartInfor.GetSampleTime())
 				{
 					count = 0;
 				}
