@@ -90,13 +90,13 @@ namespace DORVEREN
         private string _szChartDataDir = string.Empty;
 
         //メンバ変数
-        private Int16[] _sNextPTN = new Int16[96];
-        private Boolean[] _bRUNFlag = new Boolean[96];
-        private Boolean[] _bATFlag = new Boolean[96];
-        public Boolean[] _bATFlag1 = new Boolean[96];
-        public Boolean[] _bHOLDFlag = new Boolean[96];
-        public int[] _bEndPT = new int[96];
-        private bool[] _bKeyOperationFlag = new bool[96];
+        private Int16[] _sNextPTN = new Int16[Common.MaxEqCount];
+        private Boolean[] _bRUNFlag = new Boolean[Common.MaxEqCount];
+        private Boolean[] _bATFlag = new Boolean[Common.MaxEqCount];
+        public Boolean[] _bATFlag1 = new Boolean[Common.MaxEqCount];
+        public Boolean[] _bHOLDFlag = new Boolean[Common.MaxEqCount];
+        public int[] _bEndPT = new int[Common.MaxEqCount];
+        private bool[] _bKeyOperationFlag = new bool[Common.MaxEqCount];
         private int _nKeyOpeClearEqNo = -1;
         public Boolean Live = false;
         public Boolean ComPortOpen = false;
@@ -104,9 +104,9 @@ namespace DORVEREN
         public String MonitorVer;
 
         //状態変化検出用
-        private int[] _nNonResCounter = new int[96];
-        private StateMgr[] _alarmState = new StateMgr[96];
-        private StateMgr[] _alarm1State = new StateMgr[96];
+        private int[] _nNonResCounter = new int[Common.MaxEqCount];
+        private StateMgr[] _alarmState = new StateMgr[Common.MaxEqCount];
+        private StateMgr[] _alarm1State = new StateMgr[Common.MaxEqCount];
 
         #region PROPERTY
         //フォーム終了要求
@@ -158,17 +158,17 @@ namespace DORVEREN
                     return EThreadState.End;
             }
         }
-        public string[] EqNames = new string[96];
+        public string[] EqNames = new string[Common.MaxEqCount];
         //交信ステートマシーンステート表示用
         public bool SubDispUpdateReq = true;
         public bool MainDispEnable = true;
         public bool SubDispEnable = true;
-        public StateMgr[] Mon1_StateFlag = new StateMgr[96];
-        public StateMgr[] Mon2_StateFlag = new StateMgr[96];
-        public StateMgr[] Mon3_StateFlag = new StateMgr[96];
-        public StateMgr[] A1Flag = new StateMgr[96];
-        public StateMgr[] A2Flag = new StateMgr[96];
-        public Boolean[] ATFlag = new Boolean[96];
+        public StateMgr[] Mon1_StateFlag = new StateMgr[Common.MaxEqCount];
+        public StateMgr[] Mon2_StateFlag = new StateMgr[Common.MaxEqCount];
+        public StateMgr[] Mon3_StateFlag = new StateMgr[Common.MaxEqCount];
+        public StateMgr[] A1Flag = new StateMgr[Common.MaxEqCount];
+        public StateMgr[] A2Flag = new StateMgr[Common.MaxEqCount];
+        public Boolean[] ATFlag = new Boolean[Common.MaxEqCount];
         public Dictionary<string, short> DataRD = new Dictionary<string, short>();
         public Dictionary<string, short> DataDefaut = new Dictionary<string, short>();
         public Dictionary<string, short> DataTemporary = new Dictionary<string, short>();
@@ -176,20 +176,20 @@ namespace DORVEREN
         public Dictionary<string, short> DataRead = new Dictionary<string, short>();
         public Dictionary<string, short> DataBlkRD = new Dictionary<string, short>();
         public Dictionary<string, Boolean> DataEmpty = new Dictionary<string, Boolean>();
-        public string[] SourceEqName = new string[96];
-        public Boolean[] ComunicationError = new Boolean[96];
+        public string[] SourceEqName = new string[Common.MaxEqCount];
+        public Boolean[] ComunicationError = new Boolean[Common.MaxEqCount];
 
         //Common
-        internal bool[] ReadStat = new bool[96];
-        internal ERDFs[] RDFStat = new ERDFs[96];
+        internal bool[] ReadStat = new bool[Common.MaxEqCount];
+        internal ERDFs[] RDFStat = new ERDFs[Common.MaxEqCount];
         internal OCKTYPE OCK;
 
-        internal string[] Mon_PV = new string[96];
-        internal string[] Mon_SV = new string[96];
-        internal string[] Mon_MV = new string[96];
+        internal string[] Mon_PV = new string[Common.MaxEqCount];
+        internal string[] Mon_SV = new string[Common.MaxEqCount];
+        internal string[] Mon_MV = new string[Common.MaxEqCount];
 
         //DBデータ読み込みフラグ
-        internal bool[] DataConnect = new bool[96];
+        internal bool[] DataConnect = new bool[Common.MaxEqCount];
 
         //加減算なし
         internal List<Int16> RunItemArr = new List<Int16>();
@@ -198,7 +198,7 @@ namespace DORVEREN
 
         public TaskMgr()
         {
-            for (int nEqNo = 0; nEqNo < 96; nEqNo++)
+            for (int nEqNo = 0; nEqNo < Common.MaxEqCount; nEqNo++)
             {
                 Mon1_StateFlag[nEqNo] = new StateMgr();
                 Mon2_StateFlag[nEqNo] = new StateMgr();
@@ -301,14 +301,14 @@ namespace DORVEREN
             -2000, 10000, -2120, 11200 //86,87
         };
 
-        public string[] Com_Mno = new string[174];
-        public string[] Com_Kmk = new string[174];
-        public int[] Com_Sbt = new int[174];
-        public int[] Com_Tbt = new int[174];
-        public Int16[] Com_Min = new Int16[174];
-        public Int16[] Com_Max = new Int16[174];
-        public Int16[] Com_Skc = new Int16[174];
-        public Int16[] Com_Wrn = new Int16[174];
+        public string[] Com_Mno = new string[Common.MaxAdrCount];
+        public string[] Com_Kmk = new string[Common.MaxAdrCount];
+        public int[] Com_Sbt = new int[Common.MaxAdrCount];
+        public int[] Com_Tbt = new int[Common.MaxAdrCount];
+        public Int16[] Com_Min = new Int16[Common.MaxAdrCount];
+        public Int16[] Com_Max = new Int16[Common.MaxAdrCount];
+        public Int16[] Com_Skc = new Int16[Common.MaxAdrCount];
+        public Int16[] Com_Wrn = new Int16[Common.MaxAdrCount];
 
         //終了処理
         public void Monitor_end()

@@ -258,12 +258,12 @@ namespace DORVEREN
             string capName = string.Empty;
             string capUnit = string.Empty;
 
-            for (ushort ii = (ushort)1; ii < (ushort)174; ii++)
+            for (ushort ii = 1; ii < Common.MaxAdrCount; ii++)
             {
                 if (lstStringName[ii] != null)
                 {
                     capName = lstStringName[ii];
-                    capUnit = _task.MakeUnit(eqno, (ushort)ii);
+                    capUnit = _task.MakeUnit(eqno, ii);
                     if (!string.IsNullOrEmpty(capUnit))
                     {
                         capName = string.Format("{0} [{1}]", capName, capUnit);

@@ -69,7 +69,7 @@ namespace DORVEREN
                     if (ctrl0 is Label)
                     {
                         Label lbl0 = (Label)ctrl0;
-                        if ((int)lbl0.BorderStyle == 0)
+                        if (lbl0.BorderStyle == BorderStyle.None)
                         {
                             if (lbl0.TextAlign == ContentAlignment.BottomRight || lbl0.TextAlign == ContentAlignment.MiddleRight || lbl0.TextAlign == ContentAlignment.TopRight)
                             {
@@ -123,7 +123,7 @@ namespace DORVEREN
                                 if (ctrl1 is Label)
                                 {
                                     Label lbl1 = (Label)ctrl1;
-                                    if ((int)lbl1.BorderStyle == 0)
+                                    if (lbl1.BorderStyle == BorderStyle.None)
                                     {
                                         if (lbl1.TextAlign == ContentAlignment.BottomRight || lbl1.TextAlign == ContentAlignment.MiddleRight || lbl1.TextAlign == ContentAlignment.TopRight)
                                         {
@@ -159,7 +159,7 @@ namespace DORVEREN
                                             if (ctrl2 is Label)
                                             {
                                                 Label lbl2 = (Label)ctrl2;
-                                                if ((int)lbl2.BorderStyle == 0)
+                                                if (lbl2.BorderStyle == BorderStyle.None)
                                                 {
                                                     if (lbl2.TextAlign == ContentAlignment.BottomRight || lbl2.TextAlign == ContentAlignment.MiddleRight || lbl2.TextAlign == ContentAlignment.TopRight)
                                                     {
@@ -195,7 +195,7 @@ namespace DORVEREN
                                                         if (ctrl3 is Label)
                                                         {
                                                             Label lbl3 = (Label)ctrl3;
-                                                            if ((int)lbl3.BorderStyle == 0)
+                                                            if (lbl3.BorderStyle == BorderStyle.None)
                                                             {
                                                                 if (lbl3.TextAlign == ContentAlignment.BottomRight || lbl3.TextAlign == ContentAlignment.MiddleRight || lbl3.TextAlign == ContentAlignment.TopRight)
                                                                 {
@@ -231,7 +231,7 @@ namespace DORVEREN
                                                                     if (ctrl4 is Label)
                                                                     {
                                                                         Label lbl4 = (Label)ctrl4;
-                                                                        if ((int)lbl4.BorderStyle == 0)
+                                                                        if (lbl4.BorderStyle == BorderStyle.None)
                                                                         {
                                                                             if (lbl4.TextAlign == ContentAlignment.BottomRight || lbl4.TextAlign == ContentAlignment.MiddleRight || lbl4.TextAlign == ContentAlignment.TopRight)
                                                                             {
@@ -267,7 +267,7 @@ namespace DORVEREN
                                                                                 if (ctrl5 is Label)
                                                                                 {
                                                                                     Label lbl5 = (Label)ctrl5;
-                                                                                    if ((int)lbl5.BorderStyle == 0)
+                                                                                    if (lbl5.BorderStyle == BorderStyle.None)
                                                                                     {
                                                                                         if (lbl5.TextAlign == ContentAlignment.BottomRight || lbl5.TextAlign == ContentAlignment.MiddleRight || lbl5.TextAlign == ContentAlignment.TopRight)
                                                                                         {

@@ -412,7 +412,7 @@ namespace DORVEREN
                     hh = (int)(h * _uctF0[ii].Height);
                     c0.Size = new Size(ww, hh);
                     // フォントサイズを設定する
-                    lFs = (int)((float)_uctF0[ii].FontSize * Math.Min(w, h));
+                    lFs = (int)(_uctF0[ii].FontSize * Math.Min(w, h));
                     // Font size is the saved size times the smaller of the two ratios, truncated
                     // to an integer. lblPV and lblSV are capped at 25.
                     if (lFs > 25)
@@ -431,7 +431,7 @@ namespace DORVEREN
                     }
                     if (lFs < 9) { lFs = 9; }
                     Font lFont;
-                    lFont = new System.Drawing.Font(_uctF0[ii].FontName, (float)lFs, _uctF0[ii].FontStyle);
+                    lFont = new System.Drawing.Font(_uctF0[ii].FontName, lFs, _uctF0[ii].FontStyle);
                     c0.Font = lFont;
 
                     //Label内の文字を右寄せにするにはBorderStyleがNoneである必要がある
@@ -479,7 +479,7 @@ namespace DORVEREN
                                 hh = (int)(h * _uctF1[ii].Height);
                                 c1.Size = new Size(ww, hh);
                                 // フォントサイズを設定する
-                                lFs = (int)((float)_uctF1[ii].FontSize * Math.Min(w, h));
+                                lFs = (int)(_uctF1[ii].FontSize * Math.Min(w, h));
                                 if (lFs > 25)
                                 {
                                     if (c1.Name == "lblPV" || c1.Name == "lblSV")
@@ -493,7 +493,7 @@ namespace DORVEREN
                                     lFs = 16;
                                 }
                                 if (lFs < 9) { lFs = 9; }
-                                lFont = new System.Drawing.Font(_uctF1[ii].FontName, (float)lFs, _uctF1[ii].FontStyle);
+                                lFont = new System.Drawing.Font(_uctF1[ii].FontName, lFs, _uctF1[ii].FontStyle);
                                 c1.Font = lFont;
 
                                 //Label内の文字を右寄せにするにはBorderStyleがNoneである必要がある
@@ -531,7 +531,7 @@ namespace DORVEREN
                                             hh = (int)(h * _uctF2[ii].Height);
                                             c2.Size = new Size(ww, hh);
                                             // フォントサイズを設定する
-                                            lFs = (int)((float)_uctF2[ii].FontSize * Math.Min(w, h));
+                                            lFs = (int)(_uctF2[ii].FontSize * Math.Min(w, h));
                                             if (lFs > 25)
                                             {
                                                 if (c2.Name == "lblPV" || c2.Name == "lblSV")
@@ -545,7 +545,7 @@ namespace DORVEREN
                                                 lFs = 16;
                                             }
                                             if (lFs < 9) { lFs = 9; }
-                                            lFont = new System.Drawing.Font(_uctF2[ii].FontName, (float)lFs, _uctF2[ii].FontStyle);
+                                            lFont = new System.Drawing.Font(_uctF2[ii].FontName, lFs, _uctF2[ii].FontStyle);
                                             c2.Font = lFont;
 
                                             //Label内の文字を右寄せにするにはBorderStyleがNoneである必要がある

@@ -214,11 +214,11 @@ namespace DORVEREN
                 mEF = Common.SearchCtrlIndex(ctl, _uctF0);
                 if (mEF >= 0)
                 {
-                    ctl.Left = (int)((float)tmpX * _uctF0[mEF].Left);
-                    ctl.Top = (int)((float)tmpY * _uctF0[mEF].Top);
+                    ctl.Left = (int)(tmpX * _uctF0[mEF].Left);
+                    ctl.Top = (int)(tmpY * _uctF0[mEF].Top);
 
-                    mW = (int)((float)tmpX * _uctF0[mEF].Width);
-                    mH = (int)((float)tmpY * _uctF0[mEF].Height);
+                    mW = (int)(tmpX * _uctF0[mEF].Width);
+                    mH = (int)(tmpY * _uctF0[mEF].Height);
                     ctl.Size = new Size(mW, mH);
                     // The font follows the smaller of the two factors and is clamped to 9..12. A
                     // design font of 9 at factors 1.5 and 1.2 gives 10.8, which is truncated to
