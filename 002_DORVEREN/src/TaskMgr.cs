@@ -366,7 +366,7 @@ namespace DORVEREN
             ItemCommon.Clear();
             // Keyed by the hex item text in column 1. A repeated key in the file throws
             // ArgumentException here.
-            for (UInt16 nCom = 0; nCom < 174; nCom++)
+            for (UInt16 nCom = 0; nCom < Common.MaxAdrCount; nCom++)
             {
                 ItemCommon.Add(Com_Kmk[nCom], new ItemCommonInfo(nCom, Com_Sbt[nCom], Com_Tbt[nCom],
                     Com_Min[nCom], Com_Max[nCom], Com_Skc[nCom]));

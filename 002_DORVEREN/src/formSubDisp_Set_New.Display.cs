@@ -848,7 +848,7 @@ namespace DORVEREN
                 bData = false;
             }
 
-            for(ushort ii = 0; ii < 174; ii++)
+            for(ushort ii = 0; ii < Common.MaxAdrCount; ii++)
             {
                 if(lstLables[ii] != LableReserve)
                 {
@@ -1017,7 +1017,7 @@ namespace DORVEREN
 
 			// PT_lblRepeat and PT_cmbPTL were set above per pattern, so the per-index pass skips
 			// them to keep those values. Every other combo index equals the raw stored value.
-			for (ushort ii = 0; ii < 174; ii++)
+			for (ushort ii = 0; ii < Common.MaxAdrCount; ii++)
 			{
                 if ((lstLables[ii] != LableReserve) && (lstLables[ii] != PT_lblRepeat))
                 {

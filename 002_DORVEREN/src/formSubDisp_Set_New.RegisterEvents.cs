@@ -290,7 +290,7 @@ namespace DORVEREN
             // setting in the combo box, value label, caption text and caption label tables. Slots
             // that are never assigned below keep pointing at the single hidden ComboBoxReserve or
             // LableReserve, so the handler loops always get a real control and never a null.
-            for (short i = 0; i < 174; i++)
+            for (short i = 0; i < Common.MaxAdrCount; i++)
             {
                 // Every unassigned slot holds the same placeholder object, so a slot index is the
                 // only thing that tells settings apart. Compare controls by index, not by
@@ -392,7 +392,7 @@ namespace DORVEREN
             lstStringName.Clear();
             // Slots that get no caption below stay null, including 158 and 159 even though they
             // have controls. Code that reads a caption here must allow for null.
-            for (short intArrayNum = 0; intArrayNum < 174; intArrayNum++)
+            for (short intArrayNum = 0; intArrayNum < Common.MaxAdrCount; intArrayNum++)
             {
                 lstStringName.Add(null);
             }
@@ -490,7 +490,7 @@ namespace DORVEREN
             #region Listへlabname登録
             lstLablesName = new List<Label>();
             lstLablesName.Clear();
-            for (short intArrayNum = 0; intArrayNum < 174; intArrayNum++)
+            for (short intArrayNum = 0; intArrayNum < Common.MaxAdrCount; intArrayNum++)
             {
                 lstLablesName.Add(LableReserve);
             }

@@ -74,7 +74,7 @@ namespace DORVEREN
             this.Resize += new EventHandler(formSubDisp_Set_New_Resize);
         }
 
-        public string[] EqNames = new string[96];
+        public string[] EqNames = new string[Common.MaxEqCount];
 
         /// <summary>
         /// 前回のDatagridviewのサイズの情報
