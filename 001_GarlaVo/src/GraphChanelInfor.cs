@@ -4,7 +4,7 @@ using System.Drawing;
 namespace GarlaVo
 {
 	[Serializable]
-	public class GraphChanelInfor//GraphChannelInfo.cs
+	public class GraphChanelInfor
 	{
 		private bool _DisplayEnable;
 		private double lowAxis;
