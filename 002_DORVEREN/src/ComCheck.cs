@@ -357,7 +357,7 @@ namespace DORVEREN
             }
             finally
             {
-                _task.PCA1Com.TimeOut = (int)_task.OCK.Com.TimeOut;
+                _task.PCA1Com.TimeOut = _task.OCK.Com.TimeOut;
             }
 
             // 通信エラーチェック

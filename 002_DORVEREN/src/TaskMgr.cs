@@ -1039,7 +1039,7 @@ namespace DORVEREN
                 nPtnNo = (temp & 0x000F);
                 nPidNo = (temp & 0x00F0);
                 nPidNo = (int)RollRight(nPidNo, 0x04);
-                _bEndPT[nEqNo] = (int)nPtnNo;
+                _bEndPT[nEqNo] = nPtnNo;
             }
             else
             {
@@ -1595,7 +1595,7 @@ namespace DORVEREN
                             nPtnNo = (temp & 0x000F);
                             nPidNo = (temp & 0x00F0);
                             nPidNo = (int)RollRight(nPidNo, 0x04);
-                            _bEndPT[nEqNo] = (int)nPtnNo;
+                            _bEndPT[nEqNo] = nPtnNo;
                         }
                         else
                         {
@@ -1791,8 +1791,8 @@ namespace DORVEREN
                 default:
                     break;
             }
-            rLimit.Upper = (float)fLimit_H;
-            rLimit.Lower = (float)fLimit_L;
+            rLimit.Upper = fLimit_H;
+            rLimit.Lower = fLimit_L;
             rLimit.Digit = GetDigit(nEqNo, nCom);
             return rLimit;
         }
@@ -1861,7 +1861,7 @@ namespace DORVEREN
             }
             rLimt.Upper = fLimit_H;
             rLimt.Lower = fLimit_L;
-            rLimt.Digit = (Int16)OCK.UDS[nEqNo].Digit;
+            rLimt.Digit = OCK.UDS[nEqNo].Digit;
             return rLimt;
         }
 
@@ -2514,17 +2514,17 @@ namespace DORVEREN
             {
                 case 0:
                     szDataCode = API.Left(szRecv, 1);
-                    if (szDataCode == "" || szDataCode == API.ConvByteToString((byte)0x1B))
+                    if (szDataCode == "" || szDataCode == API.ConvByteToString(0x1B))
                     {
                         sResponse = Ecst._NonRespon; //--無応答
                     }
-                    else if (szDataCode == API.ConvByteToString((byte)NCode.NCODE_ACK))//<ACK/>正常
+                    else if (szDataCode == API.ConvByteToString(NCode.NCODE_ACK))//<ACK/>正常
                     {
                         sResponse = Ecst._OK;
                     }
                     else
                     {
-                        if (szDataCode == API.ConvByteToString((byte)NCode.NCODE_NAK)) //<NAK/>
+                        if (szDataCode == API.ConvByteToString(NCode.NCODE_NAK)) //<NAK/>
                         {
                             // The ASCII NAK reply carries a one-digit error code at index 2,
                             // parsed as decimal. A non-digit there throws FormatException.

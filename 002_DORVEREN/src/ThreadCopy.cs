@@ -119,7 +119,7 @@ namespace DORVEREN
                     nComTen = lstWritenComs[i].tensDigit;
                     nDataCnt = lstWritenComs[i].DataNo;
 
-                    _task.PCA1Com.TimeOut = (int)lstWritenComs[i].TimeOut;
+                    _task.PCA1Com.TimeOut = lstWritenComs[i].TimeOut;
 
                     strSendValue = "";
                     // With <=, DataNo is the last register offset, so each item sends DataNo + 1
@@ -140,7 +140,7 @@ namespace DORVEREN
 
                     // Progress is only stored in ProgressValue for callers to poll; no form is
                     // updated here.
-                    _dProgressValue = ((double)((double)i + 1) / (double)lstWritenComs.Count) * 100;
+                    _dProgressValue = ((double)((double)i + 1) / lstWritenComs.Count) * 100;
                 }
 
             }

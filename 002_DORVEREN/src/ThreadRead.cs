@@ -91,11 +91,11 @@ namespace DORVEREN
                     _task.PCA1Com.TimeOut = item.TimeOut;
                     _task.Sendcomm.OneItemRead(nEqNo, item.nCom, item.hundredsDigit, item.tensDigit, item.DataNo);
 
-                    double progress = ((double)(i + 1) / (double)_lstReadComs.Count) * 100;
+                    double progress = ((double)(i + 1) / _lstReadComs.Count) * 100;
                     frm.ProgressValue = progress;
                     frm.lblpercent.Text = (int)progress + @"% ";
                 }
-                _task.PCA1Com.TimeOut = (int)_task.OCK.Com.TimeOut;
+                _task.PCA1Com.TimeOut = _task.OCK.Com.TimeOut;
 
                 if (_bLoadingDisp) frm.CloseScreen();
             }

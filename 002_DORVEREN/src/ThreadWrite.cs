@@ -146,7 +146,7 @@ namespace DORVEREN
 
                     // Each item carries its own timeout, applied to the shared link before its
                     // write.
-                    _task.PCA1Com.TimeOut = (int)lstWritenComs[i].TimeOut;
+                    _task.PCA1Com.TimeOut = lstWritenComs[i].TimeOut;
 
                     strSendValue = "";
                     // The loop uses <= on purpose, so DataNo is the last offset and not a count:
@@ -167,7 +167,7 @@ namespace DORVEREN
                     System.Threading.Thread.Sleep(300);
 
                     // The percentage counts finished items, e.g. 3 of 4 done gives 75.
-                    _dProgressValue = (((double)(i + 1) / (double)lstWritenComs.Count)) * 100;
+                    _dProgressValue = (((double)(i + 1) / lstWritenComs.Count)) * 100;
                     frm.ProgressValue = _dProgressValue;
                     frm.lblpercent.Text = (int)_dProgressValue + @"% " + Properties.Resources.msg0181 + @"...";
 

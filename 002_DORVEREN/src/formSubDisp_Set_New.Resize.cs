@@ -22,8 +22,8 @@ namespace DORVEREN
 
             // Ratios of the current window size to the design size, computed in float so they are
             // not truncated; e.g. an 1200-wide window against an 800-wide design gives cX = 1.5.
-            cX = this.Width / (float)_frmWidth;
-            cY = this.Height / (float)_frmHeight;
+            cX = this.Width / _frmWidth;
+            cY = this.Height / _frmHeight;
             this.SuspendLayout();
 
             foreach (Control ctrl0 in this.Controls)

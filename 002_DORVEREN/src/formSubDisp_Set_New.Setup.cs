@@ -96,8 +96,8 @@ namespace DORVEREN
             float[] fGmenSetZYunview = new float[17] { 0f, 100f, 300f, 300f, 200f, 200f, -100f, -100f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f, 0f };
             string Dic_MEIN_SYUS_TH = Common.GetDicKey(nEqNo, 39, 0, 0);
             string Dic_MAIN_SYUS_TL = Common.GetDicKey(nEqNo, 40, 0, 0);
-            float fTH = (float)(_task.DataRD[Dic_MEIN_SYUS_TH]);
-            float fTL = (float)(_task.DataRD[Dic_MAIN_SYUS_TL]);
+            float fTH = _task.DataRD[Dic_MEIN_SYUS_TH];
+            float fTL = _task.DataRD[Dic_MAIN_SYUS_TL];
             // The larger of the two limits always becomes the upper scale, so the graph axis stays
             // the right way up even if the upper and lower limits are stored swapped.
             if ((fTH > fTL))
@@ -113,7 +113,7 @@ namespace DORVEREN
             //setデータ パターン番号
             string Dic_MAIN_SYUS_LEVL = Common.GetDicKey(nEqNo, 50, 0, 0);
             // Element 0 holds the pattern number, and elements 1 to 16 hold the pattern steps.
-            fGmenSetZYunview[0]= (float) _task.DataRD[Dic_MAIN_SYUS_LEVL];
+            fGmenSetZYunview[0]= _task.DataRD[Dic_MAIN_SYUS_LEVL];
 
             // This value picks which stored pattern the 16 steps are read from.
             int y = _task.DataRD[Common.GetDicKey(nEqNo, 64, 0, 0)];
@@ -121,7 +121,7 @@ namespace DORVEREN
             {
                 //機器一覧画面 パターン（１～１６）
                 Dic_MAIN_SYUS_LEVL = Common.GetDicKey(nEqNo, 127, y, i - 1);
-                fGmenSetZYunview[i]=(float)_task.DataRD[Dic_MAIN_SYUS_LEVL];
+                fGmenSetZYunview[i]=_task.DataRD[Dic_MAIN_SYUS_LEVL];
             }
 
             // The axes are recalculated from the new scale before painting, so the pattern is

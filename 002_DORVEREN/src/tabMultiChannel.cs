@@ -494,8 +494,8 @@ namespace DORVEREN
             int setFontSize = 10;
 
             //サイズ比の決定（Formの可変後のサイズﾙ(Width/Height) / 初期サイズ(Width/Height)）
-            wsize = (float)this.Width / _uctWidth;   //幅のスケーリング
-            hsize = (float)this.Height / _uctHeight; //高さのスケーリング
+            wsize = this.Width / _uctWidth;   //幅のスケーリング
+            hsize = this.Height / _uctHeight; //高さのスケーリング
 
             int ctrIndex = 0;
             int w = 0; //new Width

@@ -280,8 +280,8 @@ namespace DORVEREN
             string mKeyName = Common.GetDicKey(nEqNo, 40, 0, 0);// グラフ最小
 
             //スケール値作成
-            float spanUp = (float)_task.DataRD[keyName];
-            float spanDn = (float)_task.DataRD[mKeyName];
+            float spanUp = _task.DataRD[keyName];
+            float spanDn = _task.DataRD[mKeyName];
             // The larger of items 39 and 40 always becomes UpScale, so the two may be stored in
             // either order. When they are equal both scales get the same value.
             if (spanUp > spanDn)
@@ -297,11 +297,11 @@ namespace DORVEREN
 
             //グラフパラメータの作成
             keyName = Common.GetDicKey(nEqNo, 50, 0, 0);
-            fV[0] = (float)_task.DataRD[keyName];
+            fV[0] = _task.DataRD[keyName];
             for (int ii = 1; ii <= 16; ii++)
             {
                 keyName = Common.GetDicKey(nEqNo, 127, nPtn, ii - 1);
-                fV[ii] = (float)_task.DataRD[keyName];
+                fV[ii] = _task.DataRD[keyName];
             }
             // ZikuReCal is called after the scales are set and before PaintImage.
             _ucGraph.ZikuReCal();
@@ -389,8 +389,8 @@ namespace DORVEREN
             int leftPosi;
 
             //サイズ比
-            w = (float)this.Width / _uctWidth;
-            h = (float)this.Height / _uctHeight;
+            w = this.Width / _uctWidth;
+            h = this.Height / _uctHeight;
 
             //再描画を一時停止
             this.SuspendLayout();
@@ -771,10 +771,10 @@ namespace DORVEREN
             this.lblEVT4.Visible = bFlag;
 
             //ループプロテクト
-            if (_task.DataRD[Common.GetDicKey(lEqNo, (ushort)0x004b, 0, 0)] == 14 ||
-                _task.DataRD[Common.GetDicKey(lEqNo, (ushort)0x004c, 0, 0)] == 14 ||
-                (_task.DataRD[Common.GetDicKey(lEqNo, (ushort)0x000f, 0, 0)] == 14) ||
-                (_task.DataRD[Common.GetDicKey(lEqNo, (ushort)0x0010, 0, 0)] == 14))
+            if (_task.DataRD[Common.GetDicKey(lEqNo, 0x004b, 0, 0)] == 14 ||
+                _task.DataRD[Common.GetDicKey(lEqNo, 0x004c, 0, 0)] == 14 ||
+                (_task.DataRD[Common.GetDicKey(lEqNo, 0x000f, 0, 0)] == 14) ||
+                (_task.DataRD[Common.GetDicKey(lEqNo, 0x0010, 0, 0)] == 14))
             {
                 // Loop protect is lit when any of the four event type items equals 14. The hex
                 // keys 0x4b, 0x4c, 0x0f and 0x10 are the same items 75, 76, 15 and 16.
@@ -826,9 +826,9 @@ namespace DORVEREN
                 keyName = Common.GetDicKey(lEqNo, 165, 0, 0);
                 DR = _task.DataRD[keyName];
                 //パターン
-                wcpatno = (int)(DR & 0x000f);
+                wcpatno = DR & 0x000f;
                 //ステップ
-                wcstep = (int)(DR & 0x00f0);
+                wcstep = DR & 0x00f0;
                 wcstep = (int)_task.RollRight((uint)(wcstep), 4);
 
                 //接続中装置の終了パターンを保存
@@ -841,7 +841,7 @@ namespace DORVEREN
                 keyName = Common.GetDicKey(lEqNo, 165, 0, 0);
                 DR = _task.DataRD[keyName];
                 //パターン
-                wcpatno = (int)(DR & 0x000f);
+                wcpatno = DR & 0x000f;
                 //ステップ
                 wcstep = 0;
             }
@@ -1179,8 +1179,8 @@ namespace DORVEREN
                     //キーはAD165-0
                     keyName = Common.GetDicKey(lEqNo, 165, 0, 0);
                     DR = _task.DataRD[keyName];
-                    wcpatno = (int)(DR & 0x000f);
-                    wcstep = (int)(DR & 0x00f0);
+                    wcpatno = DR & 0x000f;
+                    wcstep = DR & 0x00f0;
                     wcstep = (int)_task.RollRight((uint)(wcstep), 4);
                     lblPTN.Text = wcpatno.ToString();
                     lblSTEP.Text = wcstep.ToString();
@@ -2124,14 +2124,14 @@ namespace DORVEREN
 			// ushort.Parse throw. The result selects which limit set (items 151 to 154) applies.
 			if(_task.A1Flag[lEqNo].BitONCheck(0x0100)){
 				//MV2有効
-				lUpLmt = (Decimal)_task.DataRD[Common.GetDicKey(lEqNo, 151, lEqSvHosei, 0)]; 
+				lUpLmt = _task.DataRD[Common.GetDicKey(lEqNo, 151, lEqSvHosei, 0)]; 
 				// The lower limit is the negated item 153 (item 152 when MV2 is off). A stored 50
 				// therefore allows values down to -50.
-				lLowLmt = (Decimal)(-_task.DataRD[Common.GetDicKey(lEqNo, 153, lEqSvHosei, 0)]);
+				lLowLmt = -_task.DataRD[Common.GetDicKey(lEqNo, 153, lEqSvHosei, 0)];
 			}else{
 				//MV2無効
-				lUpLmt = (Decimal)_task.DataRD[Common.GetDicKey(lEqNo, 151, lEqSvHosei, 0)]; 
-				lLowLmt = (Decimal)(-_task.DataRD[Common.GetDicKey(lEqNo, 152, lEqSvHosei, 0)]);
+				lUpLmt = _task.DataRD[Common.GetDicKey(lEqNo, 151, lEqSvHosei, 0)]; 
+				lLowLmt = -_task.DataRD[Common.GetDicKey(lEqNo, 152, lEqSvHosei, 0)];
 			}
 
 			//リミッター制御

@@ -316,7 +316,7 @@ namespace DORVEREN
                 // of line i.
                 for (int i = 1; i <= 16; i++)
                 {
-                    mLoc = (Graph.mImage.Width * (float)i / (float)16);
+                    mLoc = (Graph.mImage.Width * i / 16);
                     Graph0.DrawLine(Pens.White, mLoc, 0, mLoc, Graph.mImage.Height);
                     switch (i)
                     {
