@@ -313,7 +313,7 @@ namespace GarlaVo
             // adds 1 to include the end day, because the DAY_MODE end date already has a day
             // added.
             long dt = DateTimeCompare(GetEndDate(), GetStartDate(), TimeSpan.TicksPerDay);
-            if (ChartMode != 2)
+            if (ChartMode != CHART_MODE.DAY_MODE)
             {
                 dt++;
             }

@@ -384,7 +384,6 @@ namespace GarlaVo
         }
         private void ButtonChartTimeSettings_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Button button = (System.Windows.Forms.Button)sender;
             // The time and chart settings panels share one spot and exclude each other. The cursor
             // panel is hidden while either is open and takes its CursorsVisible state back when
             // they close.
@@ -508,8 +507,8 @@ namespace GarlaVo
             // The end always lies one full period after the aligned start. Index 0 of StartTimes
             // and EndTimes holds the auto mode window.
             autoEndTime = autoStartTime + MyGraphSystemInfor.MySystemParamater.MyChartInfor.AutoModeAsPeriod;
-            MyGraphSystemInfor.MySystemParamater.MyChartInfor.StartTimes[0] = autoStartTime;
-            MyGraphSystemInfor.MySystemParamater.MyChartInfor.EndTimes[0] = autoEndTime;
+            MyGraphSystemInfor.MySystemParamater.MyChartInfor.StartTimes[ChartInfor.CHART_MODE.AUTO_MODE] = autoStartTime;
+            MyGraphSystemInfor.MySystemParamater.MyChartInfor.EndTimes[ChartInfor.CHART_MODE.AUTO_MODE] = autoEndTime;
             flgXMLFileSave = true;
             flgAutoModeTimeReset = true;
             flgXAxisLabelUpdate = true;
@@ -569,8 +568,7 @@ namespace GarlaVo
             if (flgIniChart )
             {
                 DateTimePicker dateTimePicker = (DateTimePicker)sender;
-                DateTime dateTimeEnd = new DateTime(DateTimePickerHoursModeOfEnd.Value.Ticks);
-                MyGraphSystemInfor.MySystemParamater.MyChartInfor.StartTimes[1] = dateTimePicker.Value.Ticks;
+                MyGraphSystemInfor.MySystemParamater.MyChartInfor.StartTimes[ChartInfor.CHART_MODE.HOURS_MODE] = dateTimePicker.Value.Ticks;
                 ResetXgrids();
                 flgChartTimeSettingChanged = true;
                 // A data file reload is requested only when the number of days the chart spans
@@ -589,7 +587,7 @@ namespace GarlaVo
             {
 
                 DateTimePicker dateTimePicker = (DateTimePicker)sender;
-                MyGraphSystemInfor.MySystemParamater.MyChartInfor.EndTimes[1] = dateTimePicker.Value.Ticks;
+                MyGraphSystemInfor.MySystemParamater.MyChartInfor.EndTimes[ChartInfor.CHART_MODE.HOURS_MODE] = dateTimePicker.Value.Ticks;
                 ResetXgrids();
                 flgChartTimeSettingChanged = true;
                 if (Nichikan != MyGraphSystemInfor.MySystemParamater.MyChartInfor.GetChartTimeAsDays())
@@ -604,7 +602,7 @@ namespace GarlaVo
         {
             ChartInfor chartInfor = MyGraphSystemInfor.MySystemParamater.MyChartInfor;
             DateTimePicker dateTimePicker = (DateTimePicker)sender;
-            chartInfor.StartTimes[2] = dateTimePicker.Value.Ticks;
+            chartInfor.StartTimes[ChartInfor.CHART_MODE.DAY_MODE] = dateTimePicker.Value.Ticks;
             DateTimePickerDayModeEnd.MinDate = DateTimePickerDayModeStart.Value;
             // Day mode keeps the end no earlier than the start, because MinDate follows the start.
             // It also keeps the range to 30 days at most: pushing the start forward drags the end
@@ -612,7 +610,7 @@ namespace GarlaVo
             if (DateTime.Compare(DateTimePickerDayModeEnd.Value, DateTimePickerDayModeStart.Value.AddDays(30)) > 0)
             {
                 DateTimePickerDayModeEnd.Value = DateTimePickerDayModeStart.Value.AddDays(30);
-                chartInfor.EndTimes[2] = DateTimePickerDayModeEnd.Value.Ticks;
+                chartInfor.EndTimes[ChartInfor.CHART_MODE.DAY_MODE] = DateTimePickerDayModeEnd.Value.Ticks;
             }
             ResetXgrids();
             flgChartTimeSettingChanged = true;
@@ -649,14 +647,14 @@ namespace GarlaVo
         {
             ChartInfor chartInfor = MyGraphSystemInfor.MySystemParamater.MyChartInfor;
             DateTimePicker dateTimePicker = (DateTimePicker)sender;
-            chartInfor.EndTimes[2] = dateTimePicker.Value.Ticks;
+            chartInfor.EndTimes[ChartInfor.CHART_MODE.DAY_MODE] = dateTimePicker.Value.Ticks;
             DateTimePickerDayModeStart.MaxDate = DateTimePickerDayModeEnd.Value;
             // This mirrors the start handler. The start cannot pass the end, and if the range
             // would exceed 30 days the start is pulled forward and StartTimes[2] is updated.
             if (DateTime.Compare(DateTimePickerDayModeStart.Value, DateTimePickerDayModeEnd.Value.AddDays(-30)) < 0)
             {
                 DateTimePickerDayModeStart.Value = DateTimePickerDayModeEnd.Value.AddDays(-30);
-                chartInfor.StartTimes[2] = DateTimePickerDayModeStart.Value.Ticks;
+                chartInfor.StartTimes[ChartInfor.CHART_MODE.DAY_MODE] = DateTimePickerDayModeStart.Value.Ticks;
             }
             ResetXgrids();
             flgChartTimeSettingChanged = true;
@@ -719,13 +717,12 @@ namespace GarlaVo
                 // A selected item that does not parse as an int leaves SampleTime as it was.
                 if (int.TryParse(comboBox.SelectedItem.ToString(), out item))
                 {
-                    chartInfor.SampleTime = (int)item;
+                    chartInfor.SampleTime = item;
                 }
             }
         }
         private void comboBoxSamplingTime_KeyPress(object sender, KeyPressEventArgs e)
         {
-            ComboBox comboBox = (ComboBox)sender;
             int item;
             // Only single digit characters get through. Control keys such as Backspace are blocked
             // as well.
@@ -825,7 +822,6 @@ namespace GarlaVo
 
         private void comboBoxXaxisGrids_KeyPress(object sender, KeyPressEventArgs e)
         {
-            ComboBox comboBox = (ComboBox)sender;
             int item;
             if(!int.TryParse(e.KeyChar.ToString(), out item))
             {
@@ -915,7 +911,6 @@ namespace GarlaVo
 
         private void comboBoxYaxisGrids_KeyPress(object sender, KeyPressEventArgs e)
         {
-            ComboBox comboBox = (ComboBox)sender;
             int item;
             if (!int.TryParse(e.KeyChar.ToString(), out item))
             {
@@ -992,7 +987,7 @@ namespace GarlaVo
             comboBoxXaxisGrids.Items.Clear();
             int[] hourss = { 24, 24, 12, 6 };
             int[] days = { 6, 6, 12, 18, 24 };
-            if (chartInfor.ChartMode == 2)
+            if (chartInfor.ChartMode == ChartInfor.CHART_MODE.DAY_MODE)
             {//Day Mode
                 for (int i = 1; i <= chartInfor.XAxisMaxGrids; i++)
                 {

@@ -252,8 +252,6 @@ namespace GarlaVo
 			bmap1 = new Bitmap(pictureBox1.Width, pictureBox1.Height);
 
 			ChartInfor chinfo = MyGraphSystemInfor.MySystemParamater.MyChartInfor;
-			//-格納日時
-			DateTime dt = new DateTime(chinfo.StartTimes[chinfo.ChartMode]);
 
 			//-チャートの基準日時
 			DateTime VIdt = chinfo.GetStartDate();
@@ -781,7 +779,6 @@ namespace GarlaVo
 		//'ここでカーソルを書きます
 		public void paintimage_cursor()
 		{
-			ChartInfor chinfo = MyGraphSystemInfor.MySystemParamater.MyChartInfor;
 			// The cursor is drawn only once per move; the mode then becomes Val_2 so a repeated
 			// call does nothing until the mouse moves.
 			if (chart_dis && cursor_val == CursorDispMode.MouseMove) {
@@ -880,19 +877,12 @@ namespace GarlaVo
 				}
 
 				long autoVIdt;
-				DateTime autoStartTimeL;
-				DateTime autoEndTimeL;
-				DateTime autoVIdtL;
 
-				if (MyGraphSystemInfor.MySystemParamater.MyChartInfor.ChartMode == 0)
+				if (MyGraphSystemInfor.MySystemParamater.MyChartInfor.ChartMode == ChartInfor.CHART_MODE.AUTO_MODE)
 				{
 					// In chart mode 0 the window is moved on once the current time passes eleven
 					// twelfths of the span; e.g. a 12-hour span moves after 11 hours.
 					autoVIdt = autoStartTime + ((autoEndTime - autoStartTime) * 11) / 12;
-					autoStartTimeL = new DateTime(autoStartTime);
-					autoEndTimeL = new DateTime(autoEndTime);
-					autoVIdtL = new DateTime(autoVIdt);
-
 					autoVIdt = autoVIdt - System.DateTime.Now.Ticks;
 					if (autoVIdt <= 0)
 					{

@@ -357,17 +357,17 @@ namespace GarlaVo
             else
             {
                 comboBoxChartMode.SelectedIndex = 0; //でフォルト値の追加
-                chartInfor.ChartMode = 0;
+                chartInfor.ChartMode = ChartInfor.CHART_MODE.AUTO_MODE;
             }
             //設定の可視性変更
-            if (chartInfor.ChartMode == 0)
+            if (chartInfor.ChartMode == ChartInfor.CHART_MODE.AUTO_MODE)
             {
                 groupBoxChartTimeSettingsDay.Visible = false;
                 groupBoxChartTimeSettingsHours.Visible = false;
                 DateTimePickerAutoModeOfHours.Visible = true;
                 labelChartTime.Visible = true;
             }
-            else if (chartInfor.ChartMode == 2)
+            else if (chartInfor.ChartMode == ChartInfor.CHART_MODE.DAY_MODE)
             {
                 groupBoxChartTimeSettingsDay.Visible = true;
                 groupBoxChartTimeSettingsHours.Visible = false;

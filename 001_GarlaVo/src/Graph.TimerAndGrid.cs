@@ -385,12 +385,12 @@ namespace GarlaVo
 							// Length of the time window in ticks; after dividing by XAxisGrids it
 							// is the tick step between X labels.
 							step = endTicks - startTicks;
-							if (myChartInfor.ChartMode == 2)
+							if (myChartInfor.ChartMode == ChartInfor.CHART_MODE.DAY_MODE)
 							{
 								this.labelXAxisUnit.Text = Properties.Resources.uiTxtLabelDay;
 								this.labelHoursModeOfDay.Text = "";
 							}
-							else if (myChartInfor.ChartMode == 0)
+							else if (myChartInfor.ChartMode == ChartInfor.CHART_MODE.AUTO_MODE)
 							{
 								this.labelXAxisUnit.Text = Properties.Resources.uiTxtLabelHours;
 								this.labelHoursModeOfDay.Text = "";
@@ -445,7 +445,7 @@ namespace GarlaVo
 								{
 									theDate = new DateTime(startTicks + (long)(i * step));
 								}
-								if (myChartInfor.ChartMode == 2)
+								if (myChartInfor.ChartMode == ChartInfor.CHART_MODE.DAY_MODE)
 								{
 									// When the
 									// window holds exactly one day per grid, the labels show only
@@ -475,7 +475,7 @@ namespace GarlaVo
 										this.labelXAxisUnit.Text = Properties.Resources.uiTxtLabelXLabelFormat + "\n" + Properties.Resources.uiTxtLabelDay;
 									}
 								}
-								else if (myChartInfor.ChartMode == 0)
+								else if (myChartInfor.ChartMode == ChartInfor.CHART_MODE.AUTO_MODE)
 								{
 									label.Text = this.MakeShortTimeAsString(theDate);
 									if (widestText.Length < label.Text.Length)

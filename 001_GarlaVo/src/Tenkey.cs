@@ -272,7 +272,6 @@ namespace GarlaVo
             // Insertion rebuilds the text as before-caret + new text + after-caret; with "123",
             // caret 1 and "9" pressed it becomes "1923" and the caret moves to 2.
             int s = TextSetDisp.SelectionStart;
-            int e1 = s + l;
 
             String text = TextSetDisp.Text;
 
