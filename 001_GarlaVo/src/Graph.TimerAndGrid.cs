@@ -447,10 +447,9 @@ namespace GarlaVo
 								}
 								if (myChartInfor.ChartMode == ChartInfor.CHART_MODE.DAY_MODE)
 								{
-									// When the
-									// window holds exactly one day per grid, the labels show only
-									// the day number; otherwise they show the time, with the day
-									// on a second line.
+									// When the window holds exactly one day per grid, the labels
+									// show only the day number; otherwise they show the time, with
+									// the day on a second line.
 									long days = (endTicks - startTicks) / TimeSpan.TicksPerDay;
 									if (days == myChartInfor.XAxisGrids)
 									{
