@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Threading;
 using System.Windows.Forms;
 using GarlaVo;
 using GarlaVo.TenKey;
@@ -69,8 +68,9 @@ namespace DORVEREN.Tests
                     string.Format("{0}_{1}_{2}.csv", now.Year, now.Month, now.Day));
                 if (File.Exists(file)) File.Delete(file);
 
+                // Stopping aborts the logging thread, so the wait is for the first data row, not the header.
                 graph.StartChart(true);
-                for (int i = 0; i < 50 && !File.Exists(file); i++) Thread.Sleep(100);
+                StartTests.WaitFor(() => File.Exists(file) && File.ReadAllLines(file).Length >= 3, 5000);
                 graph.StartChart(false);
 
                 string[] lines = File.ReadAllLines(file);
