@@ -515,10 +515,10 @@ namespace GarlaVo
                         {
                             if (gCinf.DeviceSelected == DeviceNo && gCinf.ChanelSelected == ChanelNo)
                             {
-                                // When decimal places grow, the stored low axis is divided by ten
-                                // for each extra place, and multiplied when they shrink. Example:
-                                // going from 1 to 2 places multiplies by 10^(1-2) = 0.1. Both
-                                // axes are rescaled.
+                                // When decimal places grow, the stored low and high axes are
+                                // divided by ten for each extra place, and multiplied when they
+                                // shrink. Example: going from 1 to 2 places multiplies by
+                                // 10^(1-2) = 0.1.
                                 gCinf.LowAxis *= Math.Pow(10, OldValue - chInf.DecimalPoint);
                                 gCinf.HighAxis *= Math.Pow(10, OldValue - chInf.DecimalPoint);
                             }
